@@ -1,0 +1,417 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Drawing.Design;
+
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcForms;
+
+using Settings = Lorvolin.Bus.AdminConsole.PropEditorNX.Properties.Settings;
+
+namespace Lorvolin.Bus.AdminConsole.PropEditorNX
+{
+    /// <summary>
+    /// 外部録画設定
+    /// </summary>
+    public partial class PageEventOutsideRecView : PageBaseView
+    {
+        #region Enumerate
+
+        private enum ViewItemIndex
+        {
+            All = 0,
+            Channel,
+        }
+
+        #endregion
+
+        #region Member
+
+        private Dictionary<int, ViewItemData> m_dicViewItem = null;
+
+        #endregion
+
+        /// <summary>
+        /// PageEventOutsideRecView クラスコンストラクタ
+        /// </summary>
+        public PageEventOutsideRecView() :
+            base()
+        {
+            InitializeComponent();
+            InitializeView();
+        }
+
+        /// <summary>
+        /// ビューに初期情報をセットする
+        /// </summary>
+        private void InitializeView()
+        {
+            // バックグランドの色、文字色をデフォルトにする
+            this.BackColor = Settings.Default.ConfigArea_BackColor;
+            this.ForeColor = Settings.Default.ConfigArea_FontColor;
+
+            // The bulk selector's panel uses the title colors, which sets it apart from the
+            // per-camera rows.
+            pnl_OutsideRecSckAll.BackColor = Settings.Default.ConfigArea_Title_BackColor;
+            pnl_OutsideRecSckAll.ForeColor = Settings.Default.ConfigArea_Title_FontColor;
+
+            // コントロールの色をデフォルトにする
+            SetCtrlColors(this.Controls);
+
+            // ビューのアイテムを設定
+            m_dicViewItem = new Dictionary<int, ViewItemData>();
+
+            // 1
+            ViewItemData viewItemData = new ViewItemData
+            {
+                Channel = lbl_Ch,
+                Model = lbl_Model,
+                Comp = lbl_Comp,
+                SckRec = lbl_ScheRec,
+                OutsideRecSck = cmb_OutsideRecSck,
+            };
+            // Key 0 is the designer-built first camera row. Keys match the zero-based camera index
+            // used by SetPageData and GetPageData.
+            m_dicViewItem.Add((int)ViewItemIndex.All, viewItemData);
+
+            // 2.....
+            int i = 1;
+            // The lambda captures i by reference and reads it when called, not when it is created.
+            // Each panel is therefore placed on the row of the current loop pass. With the
+            // 31-pixel template panel at Y 114, the row for i = 1 lands at 114 + 32 = 146.
+            Func<Panel, Control, Panel> copy = (src, control) =>
+             new Panel
+             {
+                 BackColor = src.BackColor,
+                 ForeColor = src.ForeColor,
+                 Size = src.Size,
+                 Location = new Point(src.Location.X, src.Location.Y + (src.Size.Height + 1) * i),
+                 Controls = { control },
+             };
+            // Rows 2 to RecCamNum are built by cloning the designer row (key 0). Each copy is
+            // shifted down by its height plus one pixel per index, so a change to the template's
+            // size or position moves every row.
+            for (; i < Define.RecCamNum; i++)
+            {
+                Label el_Cn = new Label();
+                // Channel numbers shown to the user are one-based, while the loop index is
+                // zero-based.
+                el_Cn.Text = string.Format("{0}", (i + 1));
+                el_Cn.BackColor = lbl_Ch.BackColor;
+                el_Cn.ForeColor = lbl_Ch.ForeColor;
+                el_Cn.TextAlign = lbl_Ch.TextAlign;
+                el_Cn.Size = lbl_Ch.Size;
+                el_Cn.Location = new Point(lbl_Ch.Location.X, lbl_Ch.Location.Y + (lbl_Ch.Size.Height + 1) * i);
+                this.Controls.Add(el_Cn);
+
+                Label el_Md = new Label();
+                el_Md.BackColor = lbl_Model.BackColor;
+                el_Md.ForeColor = lbl_Model.ForeColor;
+                el_Md.TextAlign = lbl_Model.TextAlign;
+                el_Md.Size = lbl_Model.Size;
+                el_Md.Location = new Point(lbl_Model.Location.X, lbl_Model.Location.Y + (lbl_Model.Size.Height + 1) * i);
+                this.Controls.Add(el_Md);
+
+                Label el_Cm = new Label();
+                el_Cm.BackColor = lbl_Comp.BackColor;
+                el_Cm.ForeColor = lbl_Comp.ForeColor;
+                el_Cm.TextAlign = lbl_Comp.TextAlign;
+                el_Cm.Size = lbl_Comp.Size;
+                el_Cm.Location = new Point(lbl_Comp.Location.X, lbl_Comp.Location.Y + (lbl_Comp.Size.Height + 1) * i);
+                this.Controls.Add(el_Cm);
+
+                Label cl_Sr = new Label();
+                cl_Sr.BackColor = lbl_ScheRec.BackColor;
+                cl_Sr.ForeColor = lbl_ScheRec.ForeColor;
+                cl_Sr.TextAlign = lbl_ScheRec.TextAlign;
+                cl_Sr.Size = lbl_ScheRec.Size;
+                cl_Sr.Location = new Point(lbl_ScheRec.Location.X, lbl_ScheRec.Location.Y + (lbl_ScheRec.Size.Height + 1) * i);
+                this.Controls.Add(cl_Sr);
+
+                ComboBoxExt cb_OrSr = new ComboBoxExt();
+                cb_OrSr.BackColor = cmb_OutsideRecSck.BackColor;
+                cb_OrSr.ForeColor = cmb_OutsideRecSck.ForeColor;
+                cb_OrSr.DropDownStyle = cmb_OutsideRecSck.DropDownStyle;
+                cb_OrSr.Size = cmb_OutsideRecSck.Size;
+                // The combo keeps the template's offset because it sits inside its own cloned
+                // panel, not directly on the page.
+                cb_OrSr.Location = new Point(cmb_OutsideRecSck.Location.X,cmb_OutsideRecSck.Location.Y);
+                this.Controls.Add(copy(pnl_OutsideRecSck, cb_OrSr));
+
+                viewItemData = new ViewItemData
+                {
+                    Channel = el_Cn,
+                    Model = el_Md,
+                    Comp = el_Cm,
+                    SckRec = cl_Sr,
+                    OutsideRecSck = cb_OrSr,
+                };
+                m_dicViewItem.Add(i, viewItemData);
+            }
+            // 3.....
+
+            viewItemData = new ViewItemData
+            {
+                OutsideRecSck = cmb_OutsideRecSckAll,
+            };
+            // The bulk selector is stored under key RecCamNum + 1, outside the camera range 0 to
+            // RecCamNum - 1, so loops over cameras never touch it. Key RecCamNum is left unused.
+            m_dicViewItem.Add((int)Define.RecCamNum + 1, viewItemData);
+
+        }
+
+        /// <summary>
+        /// ビューの標準プロパティを設定するメソッド
+        /// </summary>
+        protected override void ApplyStandardFormProperty()
+        {
+            // フォント情報を設定
+            base.ApplyStandardFormProperty();
+            base.SetComboboxProperties(this, 500);
+
+            // 英語の場合
+            if (AcCommon.SharedInstance.Language == AcCommon.WordingCtrl.LanguageType.ENGLISH_UK)
+            {
+                lbl_OutsideRec.Font = new Font(AcCommon.SharedInstance.StdFontFaceName,
+                AcCommon.SharedInstance.StdFontSize - 1);
+            }
+
+
+
+        }
+
+        /// <summary>
+        /// ビューにデータをセット
+        /// </summary>
+        protected override void SetPageData()
+        {
+            List<string> cls_Model = new List<string>();
+            List<string> cls_Comp = new List<string>();
+            List<string> cls_SckRec = new List<string>();
+            int[] parsNVOutsideRecSck = new int[(int)Define.RecCamNum];
+            const int parsAllChangeSckIndex = -1;
+
+            // Labels and lists are taken from rows by ItemID. Row order does not matter, but the
+            // lists stay empty if their row is missing.
+            foreach (PageDataDS.PageDataDTRow pageDataDTRow in PageDataDS.PageDataDT.Rows)
+            {
+                switch (pageDataDTRow.ItemID)
+                {
+                    #region Page1
+
+                    case (int)PageEventOutsideRec.ItemID.ChanelTitle:
+                        lbl_Ch_Title.Text = pageDataDTRow.Title;
+                        break;
+                    case (int)PageEventOutsideRec.ItemID.ModelTitle:
+
+                        lbl_ModelTitle.Text = pageDataDTRow.Title;
+                        cls_Model = pageDataDTRow.Value as List<string>;
+                        break;
+                    case (int)PageEventOutsideRec.ItemID.Comp_Title:
+
+                        lbl_CompTitle.Text = pageDataDTRow.Title;
+                        cls_Comp = pageDataDTRow.Value as List<string>;
+                        break;
+                    case (int)PageEventOutsideRec.ItemID.SckRec:
+
+                        lbl_RecSck.Text = pageDataDTRow.Title;
+                        lbl_OutsideRecSck.Text = pageDataDTRow.Title;
+                        break;
+                    case (int)PageEventOutsideRec.ItemID.Rec:
+
+                        lbl_Rec.Text = pageDataDTRow.Title;
+                        cls_SckRec = pageDataDTRow.Value as List<string>;
+                        break;
+
+                    case (int)PageEventOutsideRec.ItemID.RecSck:
+
+                        lbl_OutsideRec.Text = pageDataDTRow.Title;
+                        // The bulk selector is filled from the same row as the camera selectors
+                        // but starts at -1, meaning no bulk choice.
+                        SetComboData(ref cmb_OutsideRecSckAll, pageDataDTRow, parsAllChangeSckIndex, true);
+
+                        // The row value must be an int[] with at least RecCamNum entries, one
+                        // schedule value per camera in channel order.
+                        parsNVOutsideRecSck = (int[])pageDataDTRow.Value;
+
+                        for (int j = 0; j < Define.RecCamNum; j++)
+                        {
+                            ViewItemData viewItemData = m_dicViewItem[j];
+                            ComboBoxExt cmb_OutSideRec = viewItemData.OutsideRecSck;
+                            SetComboData(ref cmb_OutSideRec, pageDataDTRow, parsNVOutsideRecSck[j], true);
+                        }
+                        break;
+
+                        #endregion
+                }
+
+            }
+
+            // 1ch目から順番にセットしていく
+            ViewItemData viewItemData2;
+            for (int j = 0; j < Define.RecCamNum; j++)
+            {
+                // The model, compression and schedule lists must each hold at least RecCamNum
+                // entries in channel order. A camera with an empty model keeps blank labels and
+                // gets a disabled selector, which also excludes it from the bulk apply.
+                if (!string.IsNullOrEmpty(cls_Model[j]))
+                {
+                    viewItemData2 = m_dicViewItem[j];
+                    viewItemData2.Model.Text = cls_Model[j].ToString();
+                    viewItemData2.Comp.Text = cls_Comp[j].ToString();
+                    viewItemData2.SckRec.Text = cls_SckRec[j].ToString();
+                }
+                else
+                {
+                    viewItemData2 = m_dicViewItem[j];
+                    viewItemData2.OutsideRecSck.Enabled = false;
+                }
+            }
+        }
+
+        /// <summary>
+        /// ビューでユーザーが操作した情報を取得
+        /// </summary>
+        /// <param name="pageDataDS">画面データ</param>
+        /// <returns>画面変更情報が書き変わったかどうか</returns>
+        public override bool GetPageData(ref PageDataDS pageDataDS)
+        {
+            // This always reports a change, so callers treat the page as modified.
+            bool hasChanged = true;
+
+            int[] parsNVOutsideRecSck = new int[(int)Define.RecCamNum];
+
+            foreach (PageDataDS.PageDataDTRow pageDataDTRow in PageDataDS.PageDataDT.Rows)
+            {
+                int no = pageDataDTRow.ItemID;
+                switch (no)
+                {
+                    case (int)PageEventOutsideRec.ItemID.RecSck:                        // ｽｹｼﾞｭｰﾙ録画
+
+                        // Values are rebuilt from the selectors in channel order, matching the
+                        // order SetPageData reads them in.
+                        parsNVOutsideRecSck = new int[(int)Define.RecCamNum];
+                        int pcntNVOutsideRecSck = 0;
+
+                        for (int j = 0; j < Define.RecCamNum; j++)
+                        {
+                            ViewItemData viewItemData = m_dicViewItem[j];
+                            ComboBoxExt cmb_OutSideRec = viewItemData.OutsideRecSck;
+                            // Disabled selectors are read too, so cameras without a model send
+                            // back whatever value they were loaded with.
+                            parsNVOutsideRecSck[pcntNVOutsideRecSck] = cmb_OutSideRec.GetInternalVal();
+                            ++pcntNVOutsideRecSck;
+                        }
+
+                        pageDataDTRow.Value = parsNVOutsideRecSck;
+                        break;
+                }
+            }
+            pageDataDS = this.PageDataDS;
+            return hasChanged;
+        }
+
+        /// <summary>
+        /// 外部録画スケジュール一括設定
+        /// </summary>
+        private void cmb_OutsideRecSckAll_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int parsAllChangeSckIndexBk = -1;
+            ViewItemData viewItemData = m_dicViewItem[(int)Define.RecCamNum + 1];
+            ComboBoxExt cmb_OutsideRecSckAll = sender as ComboBoxExt;
+
+            if (cmb_OutsideRecSckAll == null)
+            {
+                return;
+            }
+
+            // Nothing is applied while the selector holds -1. If the reset below re-enters this
+            // handler, this check ends that call.
+            if (parsAllChangeSckIndexBk == cmb_OutsideRecSckAll.GetInternalVal())
+            {
+                return;
+            }
+
+            // 外部録画スケジュール一括設定
+            int Tmp = cmb_OutsideRecSckAll.GetInternalVal();
+            cmb_OutsideRecSckAll.SetInternalVal(parsAllChangeSckIndexBk);
+            for (int k = 0; k < Define.RecCamNum; k++)
+            {
+                cmb_OutsideRecSckAll = m_dicViewItem[k].OutsideRecSck;
+                // Disabled selectors belong to cameras without a model and are left unchanged.
+                if (cmb_OutsideRecSckAll.Enabled == true)
+                {
+                    int iTmpIndex = cmb_OutsideRecSckAll.GetInternalVal();
+                    // If a camera's selector rejects the value, its earlier value is put back, so
+                    // one camera cannot block the others.
+                    if (cmb_OutsideRecSckAll.SetInternalVal(Tmp) == false)
+                    {
+                        cmb_OutsideRecSckAll.SetInternalVal(iTmpIndex);
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// The bulk selector's panel is highlighted while it has focus, and Leave restores the
+        /// title color.
+        /// </summary>
+        private void cmb_OutsideRecSckAll_Enter(object sender, EventArgs e)
+        {
+            //ベースカラー
+            pnl_OutsideRecSckAll.BackColor = Settings.Default.ConfigArea_AllChangeComboPanel_BackColor;
+        }
+
+        private void cmb_OutsideRecSckAll_Leave(object sender, EventArgs e)
+        {
+            //ベースカラー
+            pnl_OutsideRecSckAll.BackColor = Settings.Default.ConfigArea_Title_BackColor;
+        }
+
+        #region [Dispose]
+
+        /// <summary>
+        /// リソースをクリーンアップする
+        /// </summary>
+        /// <param name="disposing">マネージド リソースは破棄する場合は true、破棄しない場合は false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion
+
+        /// <summary>
+        /// 設定値表示カスタムクラス
+        /// </summary>
+        private class ViewItemData
+        {
+            /// <summary>
+            /// Get / Set チャンネル
+            /// </summary>
+            public Label Channel { get; set; }
+            /// <summary>
+            /// Get / Set 品番
+            /// </summary>
+            public Label Model { get; set; }
+            /// <summary>
+            /// Get / Set 圧縮方式
+            /// </summary>
+            public Label Comp { get; set; }
+
+            /// <summary>
+            /// Get / Set スケジュール設定（スケジュール録画）
+            /// </summary>
+            public Label SckRec { get; set; }
+            /// <summary>
+            /// Get / Set スケジュール設定（外部録画）
+            /// </summary>
+            public ComboBoxExt OutsideRecSck { get; set; }
+
+        }
+    }
+}
