@@ -1,5 +1,4 @@
 using System;
-using Lorvolin.Bus.AdminConsole.PropEditorNV;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 {
@@ -211,6 +210,21 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         }
 
         /// <summary>
+        /// 圧縮方式マスク (names of CompressMode used by the camera catalogue)
+        /// </summary>
+        public enum CompressMask
+        {
+            None = CompressMode.None,
+            MJpeg = CompressMode.MJPEG,
+            H264_No1 = CompressMode.H264_1,
+            H264_No3 = CompressMode.H264_3,
+            H264_No4 = CompressMode.H264_4,
+            H265_No1 = CompressMode.H265_1,
+            H265_No3 = CompressMode.H265_3,
+            H265_No4 = CompressMode.H265_4
+        }
+
+        /// <summary>
         /// 圧縮方式ID
         /// </summary>
         public struct CompressWord
@@ -225,6 +239,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             public const String H265_3 = "H.265(3)";
             public const String H265_4 = "H.265(4)";
             public const String None = "--";
+            public const String MJpeg = MJPEG;
+            public const String H264_No1 = H264_1;
+            public const String H264_No3 = H264_3;
+            public const String H264_No4 = H264_4;
+            public const String H265_No1 = H265_1;
+            public const String H265_No3 = H265_3;
+            public const String H265_No4 = H265_4;
 
         }
 
@@ -295,6 +316,15 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             public const String OLD = "(Old)";
             public const String ST1ONLY = "(St1Only)";
             public const String UNKNOWN = "(Unknown)";
+            public const String Option_DP = DP;
+            public const String Option_old1 = CH1;
+            public const String Option_old2 = CH2;
+            public const String Option_old3 = CH3;
+            public const String Option_old4 = CH4;
+            public const String Option_old5 = EMPTY;
+            public const String Option_Old = OLD;
+            public const String Option_St1Only = ST1ONLY;
+            public const String Option_Unknown = UNKNOWN;
         }
 
         public enum PortNo
@@ -381,6 +411,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             /// it as newer than every listed version.
             /// </summary>
             Nx4VLatest = 10001,  //Nx4 Latest
+            NX400_3 = Nx4V200,
+            NX400_5 = Nx4V220,
+            NX400_6 = Nx4V230,
+            NX400_7 = Nx4V240,
+            NX400_9 = Nx4V300,
 
             Nx3V100 = 1,  //Nx3 V1.00
             Nx3V200 = 2,  //Nx3 V2.00
@@ -391,6 +426,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             Nx3V300 = 7,  //Nx3 V3.00
             Nx3V310 = 8,  //Nx3 V3.10
             Nx3VLatest = 10002,  //Nx3 Latest
+            NX300_3 = Nx3V220,
+            NX300_4 = Nx3V230,
+            NX300_5 = Nx3V240,
+            NX300_7 = Nx3V300,
 
             Nx2V100 = 1,  //Nx2 V1.00
             Nx2V110 = 2,  //Nx2 V1.10
@@ -402,12 +441,19 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             Nx2V300 = 8,  //Nx2 V3.00
             Nx2V310 = 9,  //Nx2 V3.10
             Nx2VLatest = 10003,  //Nx2 Latest
+            NX200_2 = Nx2V110,
+            NX200_4 = Nx2V220,
+            NX200_5 = Nx2V230,
+            NX200_6 = Nx2V240,
+            NX200_8 = Nx2V300,
 
             Nx1V100 = 1,  //Nx1 V1.00
             Nx1V110 = 2,  //Nx1 V1.10
             Nx1V300 = 3,  //Nx1 V3.00
             Nx1V310 = 4,  //Nx1 V3.10
             Nx1VLatest = 10004,  //Nx1 Latest
+            NX100_2 = Nx1V110,
+            NX100_3 = Nx1V300,
         }
 
         /// <summary>
@@ -432,6 +478,15 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             /// bound. New IDs must go before it.
             /// </summary>
             NWA_AUDIOIF_MAX,                      // 音声IF IDの上限
+        }
+
+        /// <summary>
+        /// 音声IFの種別 (camera catalogue voiceif)
+        /// </summary>
+        public enum AudioIF
+        {
+            None = AudioIFID.NWA_AUDIOIF_NONE,
+            Multi = 100
         }
 
         /// <summary>
@@ -479,6 +534,17 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         }
 
         /// <summary>
+        /// 対応音声コーデック (camera catalogue supported_voice)
+        /// </summary>
+        public enum SupportAudio
+        {
+            None = SupportedVoiceID.SETUP_CAM_SUPPORT_NONE,
+            G711 = SupportedVoiceID.SETUP_CAM_SUPPORT_G711,
+            AAC_LC = SupportedVoiceID.SETUP_CAM_SUPPORT_AAC,
+            AMR_240 = 0x0008
+        }
+
+        /// <summary>
         /// Bit flags for security features. DATA_ENC_AAC uses 0x10, so 0x08 is left unassigned.
         /// </summary>
         public enum Security
@@ -498,6 +564,90 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             Basic = 0,    /*!< BASIC認証 */
             Digest,       /*!< Digest認証 */
             DigestorBasic /*!< Digest認証 or BASIC認証 */
+        }
+
+        /// <summary>
+        /// カメラ認証の設定 (0 = no authentication)
+        /// </summary>
+        public enum CheckRadioNV
+        {
+            NoSetting = 0
+        }
+
+        /// <summary>
+        /// 録画曜日 (index of ScheduleDataClass.RecordingDay)
+        /// </summary>
+        public enum DayOfWeek
+        {
+            Mon = 1,
+            Tue = 2,
+            Wed = 3,
+            Thu = 4,
+            Fri = 5,
+            Sat = 6,
+            Sun = 7
+        }
+
+        /// <summary>
+        /// Time ranges of one schedule: two timetables of TimeRangeCol slots each.
+        /// </summary>
+        public const int TimeRangeMax = 12;
+        public const int TimeRangeCol = 6;
+
+        /// <summary>
+        /// 録画機プロパティ番号
+        /// </summary>
+        public enum RecItem
+        {
+            SmtpPortNumber = 619,
+            SmtpAuthType = 620,
+            SmtpNotifyOperationType = 621,
+            SmtpServerName = 622,
+            SmtpAccountName = 623,
+            SmtpAccountPassword = 624,
+            SmtpAccountPasswordConfirm = 625,
+            SmtpMailMessage = 626,
+            SmtpDestinationAddress = 627,
+            SmtpNotifyCameraNoList = 628,
+            SmtpNotifyAdditionalInfoTypeList = 629,
+            AlmUrl = 630,
+            AlmType = 631,
+            AlmDestinationAddress = 632,
+            NtpService = 633,
+            PrimaryNTPServerName = 634,
+            SecondaryNTPServerName = 635,
+            NtpSummerTimeInterval = 636,
+            NtpTimeDifference = 637,
+            NtpSummerTimeStartDate = 638,
+            NtpSummerTimeEndDate = 639,
+            LoginAuthType = 652,
+            DisplayMode = 653,
+            DisplaySwitchDirection = 654,
+            RecordImageDisplayRecordArea = 655,
+            RecordImageDisplayRemainRecordArea = 656,
+            InitialCamCtrlSerial = 657,
+            IEDNvUploadEnable = 658,
+            IVDNvUploadEnable = 659,
+            DFDNvUploadEnable = 660,
+            SFDNvUploadEnable = 661,
+            VDNvBeforeUploadEnable = 662,
+            VDNvAfterUploadEnable = 663,
+            AuthEventUploadCamera = 664,
+            AdminUserID = 665,
+            AssistantAdminUserID = 670,
+            AssistantAdminUserName = 671,
+            AssistantAdminUserEnable = 672,
+            UseLimitMode = 673,
+            UseLimitType = 674,
+            LoginUserID = 676,
+            AssistantAdminUserPartionLimit = 1008,
+            AssistantAdminPartitionCamera = 1009,
+            PortForwarding143 = 1017,
+            DefaultPortNo = 1018,
+            StaticRouteMode = 1019,
+            StaticRouteDestinationAddress = 1020,
+            SubnetMask = 1021,
+            DefaultGateway = 1022
         }
 
 
@@ -1066,6 +1216,139 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             ExtBusiEnable, //!< 有効
             ExtBusiCommonTitle, //!< 高精細画像モード設定
             ExtBusiHighImageMode, //!< 高精細画像モード
+        }
+
+        /// <summary>
+        /// Item IDs of the pages built in PropEditorNXMainModel.7.cs, in ITEM_ID order
+        /// </summary>
+        public static class PageItem
+        {
+            public enum PageNetworkMail
+            {
+                SMTPServer = ITEM_ID.NwMailTitle,
+                SMTPServerName = ITEM_ID.NwMailSMTPSrvAddress,
+                SMTPPort = ITEM_ID.NwMailSMTPSrvPort,
+                SMTPUser = ITEM_ID.NwMailPOPSrvAddress,
+                SMTPAuth = ITEM_ID.NwMailAuthMode,
+                SMTPPassword = ITEM_ID.NwMailAuthUserName,
+                SMTPPasswordConfirm = ITEM_ID.NwMailAuthPassword,
+                SmtpMailMessage = ITEM_ID.NwMailFromMailAddr,
+                SmtpNotifySetting = ITEM_ID.NwMailSSL,
+                SmtpDestination = ITEM_ID.NwMailToMailAddrTitle,
+                SmtpNotifyAddress01 = ITEM_ID.NwMailToMailAddr1,
+                SmtpNotifyCamera01 = ITEM_ID.NwMailToMailError1,
+                SmtpNotifyAddInfo01 = ITEM_ID.NwMailToMailAlarm1,
+                SmtpNotifyAddress02 = ITEM_ID.NwMailToMailAddr2,
+                SmtpNotifyCamera02 = ITEM_ID.NwMailToMailError2,
+                SmtpNotifyAddInfo02 = ITEM_ID.NwMailToMailAlarm2,
+                SmtpNotifyAddress03 = ITEM_ID.NwMailToMailAddr3,
+                SmtpNotifyCamera03 = ITEM_ID.NwMailToMailError3,
+                SmtpNotifyAddInfo03 = ITEM_ID.NwMailToMailAlarm3,
+                SmtpNotifyAddress04 = ITEM_ID.NwMailToMailAddr4,
+                SmtpNotifyCamera04 = ITEM_ID.NwMailToMailError4,
+                SmtpNotifyAddInfo04 = ITEM_ID.NwMailToMailAlarm4
+            }
+
+            public enum PageNetworkAlm
+            {
+                AlmSetting = ITEM_ID.NwPanaAlmTitle,
+                Function = ITEM_ID.NwPanaAlmPort,
+                Method = ITEM_ID.NwPanaAlmRetry,
+                AlmSendSetting = ITEM_ID.NwPanaAlmToAddrTitle,
+                SendIPAddress = ITEM_ID.NwPanaAlmToAddr1,
+                SendIPAddress2 = ITEM_ID.NwPanaAlmToAddr2,
+                SendIPAddress3 = ITEM_ID.NwPanaAlmToAddr3,
+                SendIPAddress4 = ITEM_ID.NwPanaAlmToAddr4,
+                SendIPAddress5 = ITEM_ID.NwPanaAlmToAddr5,
+                SendIPAddress6 = ITEM_ID.NwPanaAlmToAddr6,
+                SendIPAddress7 = ITEM_ID.NwPanaAlmToAddr7,
+                SendIPAddress8 = ITEM_ID.NwPanaAlmToAddr8
+            }
+
+            public enum PageNetworkNTP
+            {
+                NTPSetting = ITEM_ID.NwNtpSnmpNTPTitle,
+                NTP = ITEM_ID.NwNtpSnmpNTPAuto,
+                PrimaryNTPServer = ITEM_ID.NwNtpSnmpNTPAddrPrimary,
+                SecondaryNTPServer = ITEM_ID.NwNtpSnmpNTPAddrSecondary,
+                TimeSetting = ITEM_ID.NwNtpSnmpSNMPTitle,
+                Interval = ITEM_ID.NwNtpSnmpSNMPCommunity,
+                SummerTimeStart = ITEM_ID.NwNtpSnmpSNMPName,
+                SummerTimeEnd = ITEM_ID.NwNtpSnmpSNMPLocate,
+                TimeDifference = ITEM_ID.NwNtpSnmpSNMPContact
+            }
+
+            public enum PageNetworkPortForwarding
+            {
+                PortForwarding143 = ITEM_ID.NwBasePortForwardingSub,
+                Camera = ITEM_ID.NwBasePortForwardingSubPort,
+                PortNo = ITEM_ID.NwBasePortForwardingSubPortNo,
+                DefaultPortNo = ITEM_ID.NwBasePortForwardingSubCamera,
+                Default = ITEM_ID.NwBasePortForwardingSubCancell
+            }
+
+            public enum PageNetworkStaticRoute
+            {
+                StaticRouteSetting = ITEM_ID.NwBaseStaticRoute,
+                Effective = ITEM_ID.NwBaseStaticSet,
+                Network = ITEM_ID.NwBaseStaticRouteIpAdr,
+                Subnet = ITEM_ID.NwBaseStaticRouteSubnet,
+                DefaultGateway = ITEM_ID.NwBaseStaticRouteGateway,
+                Default = ITEM_ID.NwBaseStaticRouteSubOk
+            }
+
+            public enum PageUserBase
+            {
+                UserBase = ITEM_ID.UserBaseAutoLoginList,
+                Atestation = ITEM_ID.UserBaseTitle,
+                FakeUser = ITEM_ID.UserBaseAutoLogin,
+                LoginUserID = ITEM_ID.UserBaseAutoLoginUser,
+                DisplayCondition = ITEM_ID.UserBaseEasyLogin,
+                ChangeDirection = ITEM_ID.UserBaseAutoLogout,
+                ThumbnailDisplayDirection = ITEM_ID.UserBaseNwTitle,
+                RecorderArea = ITEM_ID.UserBaseNwUserAuth,
+                RemainRecorderArea = ITEM_ID.UserBaseNwHostAuth,
+                UnitName = ITEM_ID.UserBaseLevelTitle,
+                ExportName = ITEM_ID.UserBaseOpeContentTitle,
+                WindowsCSS = ITEM_ID.UserBaseAdminTitle,
+                ReverseStatus = ITEM_ID.UserBaseOperatorTitle,
+                ExposureAdjust = ITEM_ID.UserBaseViewerTitle,
+                RecycleRecord = ITEM_ID.UserBaseLogoutTitle,
+                CameraControll = ITEM_ID.UserBaseLiveCtrl,
+                MotionDetectSend = ITEM_ID.UserBaseCamCtrl,
+                SuspiciousDetectSend = ITEM_ID.UserBasePlaySrch,
+                MachineAbnormalitySend = ITEM_ID.UserBaseCopy,
+                SensorAbnormalitySend = ITEM_ID.UserBaseAlarmReset,
+                EventBeforeSend = ITEM_ID.UserBaseErrorReset,
+                EventAfterSend = ITEM_ID.UserBaseSetup,
+                OnlySending = ITEM_ID.UserBaseCamView,
+                UploadCamera = ITEM_ID.UserBaseCamNo
+            }
+
+            public enum PageUserEntry
+            {
+                UserSetting = ITEM_ID.UserEntryEditReg,
+                UserIdTitle = ITEM_ID.UserEntryTitle,
+                UserPassword = ITEM_ID.UserEntryUserName,
+                PeriodSetting = ITEM_ID.UserEntryPassword,
+                AuthoritySetting = ITEM_ID.UserEntryUserLevel,
+                UsePeriodSetting = ITEM_ID.UserEntryStartMonitor,
+                UserEntry = ITEM_ID.UserEntryCamPartitionMode,
+                Enabled = ITEM_ID.UserEntryCamPartitionOpenSetWin,
+                FastLogin = ITEM_ID.UserEntryCamPartitionSetting,
+                UserId = ITEM_ID.UserEntryCamPartitionPageData,
+                UserName = ITEM_ID.UserEntryEditTitle,
+                PeriodSetCount = ITEM_ID.UserEntryEditUserName,
+                PeriodCount = ITEM_ID.UserEntryEditPassword,
+                CamPartitionSet = ITEM_ID.UserEntryEditUserLevel,
+                PartitionCameraSet = ITEM_ID.UserEntryRecKind,
+                PartitionCamera = ITEM_ID.UserEntryEditStartMonitor,
+                CamPartition = ITEM_ID.UserEntryEntry,
+                UpperLimit = ITEM_ID.UserEntryEdit,
+                LicenseForm = ITEM_ID.UserEntryDelete,
+                Status = ITEM_ID.UserEntryPassCheckIsType3,
+                AuthCheckType = ITEM_ID.UserEntryCamPartCamPartition
+            }
         }
 
 
