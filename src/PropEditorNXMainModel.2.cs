@@ -1,16 +1,9 @@
 using System;
-using Clio.Utilities;
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.Dialogs.ValueConvert;
-using Lorvolin.Bus.AdminConsole.DBAccess;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using System.Data;
-using Lorvolin.Bus.AdminConsole.AcFileIO;
-using Lorvolin.Bus.AdminConsole.Common.File;
-using Lorvolin.Bus.AdminConsole.Common;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 {

@@ -3,14 +3,8 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Text;
 using System.Data;
-using Lorvolin.Bus.AdminConsole.EditorCommon.View;
 using Lorvolin.Bus.AdminConsole.AcForms;
-using Lorvolin.Bus.AdminConsole.DialogCommon;
-using Lorvolin.Bus.AdminConsole.ReadOnlyPlayer.View;
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.CommandController;
-using Lorvolin.Bus.AdminConsole.UMManager;
-using PropEditorNX;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 {

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.DBAccess;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 {

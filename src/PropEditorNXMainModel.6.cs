@@ -2,8 +2,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 {
     using System.Collections.Generic;
     using Lorvolin.Bus.AdminConsole.AcDocument;
-    using Define = Lorvolin.Bus.AdminConsole.Define;
-    using Lorvolin.Bus.AdminConsole.AcPropEditor;
     using System.Data;
 
     /// <summary>Viewクラス</summary>

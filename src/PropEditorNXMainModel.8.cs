@@ -4,11 +4,7 @@ using System.Data;
 using System.Linq.Expressions;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcForms;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.Data;
-using Lorvolin.Bus.AdminConsole.DBAccess;
-using Lorvolin.Bus.AdminConsole.PropEditorNV;
-using static Lorvolin.Bus.AdminConsole.PropEditorNV.Define;
+using static Lorvolin.Bus.AdminConsole.PropEditorNX.Define;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 {
@@ -945,7 +941,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// selection back to the stored value. If GetOption leaves opList null, the loop throws, so
         /// every comboIdx passed here must have an option list.
         /// </summary>
-        private void MakeComboData(int comboIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool, bool isListOnly = false, int _iIdx = -1, int _iIdx2 = -1)
+        private void MakeComboData(int comboIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool = false, bool isListOnly = false, int _iIdx = -1, int _iIdx2 = -1)
         {
             // Listのセット
             int[] opList = null;
@@ -1007,7 +1003,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// convention as MakeComboData. The string branch ignores _iIdx2, so it never reads a
         /// two-dimensional element.
         /// </summary>
-        private void MakeTextData(int textIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isText, int _iIdx = -1, int _iIdx2 = -1)
+        private void MakeTextData(int textIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isText = false, int _iIdx = -1, int _iIdx2 = -1)
         {
             string stringValue;
             if (isText)
@@ -1045,7 +1041,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// isBool selects a bool read, with a default of true when GetValue leaves it untouched.
         /// Otherwise an int is read. Both branches follow the -1 index convention.
         /// </summary>
-        private void MakeCheckBoxData(int chkboxIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool, int _iIdx = -1, int _iIdx2 = -1)
+        private void MakeCheckBoxData(int chkboxIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool = false, int _iIdx = -1, int _iIdx2 = -1)
         {
             bool booleanValue;
             if (isBool)

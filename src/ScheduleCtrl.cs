@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Lorvolin.Security.Networking.TCAPPro.AcPropEditorNV;
 
 using Lorvolin.Bus.AdminConsole.AcForms;
 
