@@ -159,6 +159,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                         }
                         recProp._props.Add(current.Number, current);
                         caseProp = -1;
+                        caseValue = 0;
                         continue;
                     }
                     if (current == null)
@@ -237,7 +238,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 int caseValue = 0;
                 foreach (OptionDef option in def.Options)
                 {
-                    if (option.CaseProp != caseProp || option.CaseValue != caseValue)
+                    if (option.CaseProp != caseProp || (caseProp >= 0 && option.CaseValue != caseValue))
                     {
                         caseProp = option.CaseProp;
                         caseValue = option.CaseValue;
@@ -511,45 +512,165 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
         #region 値の取得・設定
 
-        public void GetValue(int prop, ref int value) { Get(prop, new int[0], ref value); }
-        public void GetValue(int prop, int i1, ref int value) { Get(prop, new[] { i1 }, ref value); }
-        public void GetValue(int prop, int i1, int i2, ref int value) { Get(prop, new[] { i1, i2 }, ref value); }
-        public void GetValue(int prop, int i1, int i2, int i3, ref int value) { Get(prop, new[] { i1, i2, i3 }, ref value); }
+        public void GetValue(int prop, ref int value)
+        {
+            Get(prop, new int[0], ref value);
+        }
 
-        public void GetValue(int prop, ref bool value) { Get(prop, new int[0], ref value); }
-        public void GetValue(int prop, int i1, ref bool value) { Get(prop, new[] { i1 }, ref value); }
-        public void GetValue(int prop, int i1, int i2, ref bool value) { Get(prop, new[] { i1, i2 }, ref value); }
-        public void GetValue(int prop, int i1, int i2, int i3, ref bool value) { Get(prop, new[] { i1, i2, i3 }, ref value); }
+        public void GetValue(int prop, int i1, ref int value)
+        {
+            Get(prop, new[] { i1 }, ref value);
+        }
 
-        public void GetValue(int prop, ref string value) { Get(prop, new int[0], ref value); }
-        public void GetValue(int prop, int i1, ref string value) { Get(prop, new[] { i1 }, ref value); }
-        public void GetValue(int prop, int i1, int i2, ref string value) { Get(prop, new[] { i1, i2 }, ref value); }
-        public void GetValue(int prop, int i1, int i2, int i3, ref string value) { Get(prop, new[] { i1, i2, i3 }, ref value); }
+        public void GetValue(int prop, int i1, int i2, ref int value)
+        {
+            Get(prop, new[] { i1, i2 }, ref value);
+        }
 
-        public void GetValue(int prop, ref byte[] value) { Get(prop, new int[0], ref value); }
-        public void GetValue(int prop, int i1, ref byte[] value) { Get(prop, new[] { i1 }, ref value); }
-        public void GetValue(int prop, int i1, int i2, ref byte[] value) { Get(prop, new[] { i1, i2 }, ref value); }
-        public void GetValue(int prop, int i1, int i2, int i3, ref byte[] value) { Get(prop, new[] { i1, i2, i3 }, ref value); }
+        public void GetValue(int prop, int i1, int i2, int i3, ref int value)
+        {
+            Get(prop, new[] { i1, i2, i3 }, ref value);
+        }
 
-        public void SetValue(int prop, int value) { Set(prop, new int[0], value); }
-        public void SetValue(int prop, int i1, int value) { Set(prop, new[] { i1 }, value); }
-        public void SetValue(int prop, int i1, int i2, int value) { Set(prop, new[] { i1, i2 }, value); }
-        public void SetValue(int prop, int i1, int i2, int i3, int value) { Set(prop, new[] { i1, i2, i3 }, value); }
+        public void GetValue(int prop, ref bool value)
+        {
+            Get(prop, new int[0], ref value);
+        }
 
-        public void SetValue(int prop, bool value) { Set(prop, new int[0], value); }
-        public void SetValue(int prop, int i1, bool value) { Set(prop, new[] { i1 }, value); }
-        public void SetValue(int prop, int i1, int i2, bool value) { Set(prop, new[] { i1, i2 }, value); }
-        public void SetValue(int prop, int i1, int i2, int i3, bool value) { Set(prop, new[] { i1, i2, i3 }, value); }
+        public void GetValue(int prop, int i1, ref bool value)
+        {
+            Get(prop, new[] { i1 }, ref value);
+        }
 
-        public void SetValue(int prop, string value) { Set(prop, new int[0], value); }
-        public void SetValue(int prop, int i1, string value) { Set(prop, new[] { i1 }, value); }
-        public void SetValue(int prop, int i1, int i2, string value) { Set(prop, new[] { i1, i2 }, value); }
-        public void SetValue(int prop, int i1, int i2, int i3, string value) { Set(prop, new[] { i1, i2, i3 }, value); }
+        public void GetValue(int prop, int i1, int i2, ref bool value)
+        {
+            Get(prop, new[] { i1, i2 }, ref value);
+        }
 
-        public void SetValue(int prop, byte[] value) { Set(prop, new int[0], value); }
-        public void SetValue(int prop, int i1, byte[] value) { Set(prop, new[] { i1 }, value); }
-        public void SetValue(int prop, int i1, int i2, byte[] value) { Set(prop, new[] { i1, i2 }, value); }
-        public void SetValue(int prop, int i1, int i2, int i3, byte[] value) { Set(prop, new[] { i1, i2, i3 }, value); }
+        public void GetValue(int prop, int i1, int i2, int i3, ref bool value)
+        {
+            Get(prop, new[] { i1, i2, i3 }, ref value);
+        }
+
+        public void GetValue(int prop, ref string value)
+        {
+            Get(prop, new int[0], ref value);
+        }
+
+        public void GetValue(int prop, int i1, ref string value)
+        {
+            Get(prop, new[] { i1 }, ref value);
+        }
+
+        public void GetValue(int prop, int i1, int i2, ref string value)
+        {
+            Get(prop, new[] { i1, i2 }, ref value);
+        }
+
+        public void GetValue(int prop, int i1, int i2, int i3, ref string value)
+        {
+            Get(prop, new[] { i1, i2, i3 }, ref value);
+        }
+
+        public void GetValue(int prop, ref byte[] value)
+        {
+            Get(prop, new int[0], ref value);
+        }
+
+        public void GetValue(int prop, int i1, ref byte[] value)
+        {
+            Get(prop, new[] { i1 }, ref value);
+        }
+
+        public void GetValue(int prop, int i1, int i2, ref byte[] value)
+        {
+            Get(prop, new[] { i1, i2 }, ref value);
+        }
+
+        public void GetValue(int prop, int i1, int i2, int i3, ref byte[] value)
+        {
+            Get(prop, new[] { i1, i2, i3 }, ref value);
+        }
+
+        public void SetValue(int prop, int value)
+        {
+            Set(prop, new int[0], value);
+        }
+
+        public void SetValue(int prop, int i1, int value)
+        {
+            Set(prop, new[] { i1 }, value);
+        }
+
+        public void SetValue(int prop, int i1, int i2, int value)
+        {
+            Set(prop, new[] { i1, i2 }, value);
+        }
+
+        public void SetValue(int prop, int i1, int i2, int i3, int value)
+        {
+            Set(prop, new[] { i1, i2, i3 }, value);
+        }
+
+        public void SetValue(int prop, bool value)
+        {
+            Set(prop, new int[0], value);
+        }
+
+        public void SetValue(int prop, int i1, bool value)
+        {
+            Set(prop, new[] { i1 }, value);
+        }
+
+        public void SetValue(int prop, int i1, int i2, bool value)
+        {
+            Set(prop, new[] { i1, i2 }, value);
+        }
+
+        public void SetValue(int prop, int i1, int i2, int i3, bool value)
+        {
+            Set(prop, new[] { i1, i2, i3 }, value);
+        }
+
+        public void SetValue(int prop, string value)
+        {
+            Set(prop, new int[0], value);
+        }
+
+        public void SetValue(int prop, int i1, string value)
+        {
+            Set(prop, new[] { i1 }, value);
+        }
+
+        public void SetValue(int prop, int i1, int i2, string value)
+        {
+            Set(prop, new[] { i1, i2 }, value);
+        }
+
+        public void SetValue(int prop, int i1, int i2, int i3, string value)
+        {
+            Set(prop, new[] { i1, i2, i3 }, value);
+        }
+
+        public void SetValue(int prop, byte[] value)
+        {
+            Set(prop, new int[0], value);
+        }
+
+        public void SetValue(int prop, int i1, byte[] value)
+        {
+            Set(prop, new[] { i1 }, value);
+        }
+
+        public void SetValue(int prop, int i1, int i2, byte[] value)
+        {
+            Set(prop, new[] { i1, i2 }, value);
+        }
+
+        public void SetValue(int prop, int i1, int i2, int i3, byte[] value)
+        {
+            Set(prop, new[] { i1, i2, i3 }, value);
+        }
 
         /// <summary>
         /// Sets value from the stored or default value. An undefined property, an index outside
