@@ -1,0 +1,6 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+[assembly: AssemblyTitle("PropEditorNX")]
+[assembly: AssemblyProduct("PropEditorNX")]
+[assembly: InternalsVisibleTo("PropEditorNX.Tests")]
