@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcForms;
@@ -37,6 +38,23 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
             {
                 var page = Editor.ShowPage<PageSystemManageView>(form, (int)Define.WordIds.SysMngTitle);
                 Assert.Equal(0, Editor.Find<ComboBoxExt>(page, "cmb_ErrorOut").GetInternalVal());
+            }
+        }
+    
+
+        [Fact]
+        public void RefusesADamagedFileAndLocksPagesOfAnUnknownVersion()
+        {
+            string damaged = Editor.CopyOf("NX200_Latest.dat");
+            File.WriteAllText(damaged, "recorder 20013\nprop x\n");
+            Assert.False(new TestMainForm(Editor.NewModel()).OpenFile(damaged));
+
+            string future = Editor.CopyOf("NX200_Latest.dat");
+            File.WriteAllText(future, File.ReadAllText(future).Replace("recorder 20013 10003", "recorder 20013 20000"));
+            using (var form = Editor.Open(future))
+            {
+                var page = Editor.ShowPage<PageSystemManageView>(form, (int)Define.WordIds.SysMngTitle);
+                Assert.False(Editor.Find<ComboBoxExt>(page, "cmb_ErrorOut").Enabled);
             }
         }
     }
