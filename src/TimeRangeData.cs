@@ -5,13 +5,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
     /// </summary>
     /// <remarks>
     /// The recorder stores an hour as 0 to 24 and a minute as 0 to 59, and a slot that is not used
-    /// as -1 in all four values (<see cref="UnsetValue"/>). The conversions below map between the
+    /// as 00:00 to 00:00 (<see cref="GetClearRange"/>). The conversions below map between the
     /// stored values and the indexes; a stored value out of range reads as "not set".
     /// </remarks>
     public class TimeRangeData
     {
         /// <summary>
-        /// Stored hour / minute value of a slot that is not used.
+        /// Stored hour / minute value of a time that is not set ("--").
         /// </summary>
         public const int UnsetValue = -1;
 
@@ -29,11 +29,14 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         public TimeData EdTime { get; set; }
 
         /// <summary>
-        /// The "no range" value: start and end both not set.
+        /// The "no range" value: 00:00 to 00:00.
         /// </summary>
         public static TimeRangeData GetClearRange()
         {
-            return new TimeRangeData();
+            TimeRangeData range = new TimeRangeData();
+            range.StTime = new TimeData((int)HourIndex.Hour00, (int)MinuteIndex.Minute00);
+            range.EdTime = new TimeData((int)HourIndex.Hour00, (int)MinuteIndex.Minute00);
+            return range;
         }
 
         /// <summary>

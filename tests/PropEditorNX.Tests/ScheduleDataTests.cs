@@ -26,7 +26,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         {
             Assert.False(Range(17, 0, 8, 30).Validate());
             Assert.False(Range(9, 0, 9, 0).Validate());
-            Assert.False(Range(0, 0, 0, 0).Validate());
+            Assert.False(Range(10, 0, 10, 0).Validate());
         }
 
         [Fact]
@@ -38,15 +38,16 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         }
 
         [Fact]
-        public void ClearRange_IsValidAndStoredAsUnset()
+        public void ClearRange_IsValidAndStoredAsMidnightToMidnight()
         {
             TimeRangeData clear = TimeRangeData.GetClearRange();
 
             Assert.True(clear.Validate());
-            Assert.True(clear.IsEqual(Range(-1, -1, -1, -1)));
-            Assert.False(clear.IsEqual(Range(0, 0, 0, 0)));
-            Assert.Equal(TimeRangeData.UnsetValue, TimeRangeData.ToIntHour((HourIndex)clear.StTime.Hour));
-            Assert.Equal(TimeRangeData.UnsetValue, TimeRangeData.ToIntMinute((MinuteIndex)clear.EdTime.Minute));
+            Assert.True(clear.IsEqual(Range(0, 0, 0, 0)));
+            Assert.False(clear.IsEqual(Range(-1, -1, -1, -1)));
+            Assert.False(Range(-1, -1, -1, -1).Validate());
+            Assert.Equal(0, TimeRangeData.ToIntHour((HourIndex)clear.StTime.Hour));
+            Assert.Equal(0, TimeRangeData.ToIntMinute((MinuteIndex)clear.EdTime.Minute));
         }
 
         [Fact]
