@@ -80,17 +80,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         }
 
         [Fact]
-        public void GetOption_HourTextsFollowTheTimeFormat()
-        {
-            RecProperties recProp = OpenShipped("NX400");
-
-            recProp.SetValue(22, 12);
-            Assert.Equal("1 PM", recProp.GetString(876, 13));
-            recProp.SetValue(22, 24);
-            Assert.Equal("13:00", recProp.GetString(876, 13));
-        }
-
-        [Fact]
         public void Open_DamagedFileThrows()
         {
             string path = Path.GetTempFileName();

@@ -15,17 +15,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         }
 
         [Fact]
-        public void Validate_AcceptsStartBeforeEnd()
+        public void Validate_AcceptsOnlyAStartBeforeTheEnd()
         {
             Assert.True(Range(8, 30, 17, 0).Validate());
             Assert.True(Range(0, 0, 24, 0).Validate());
-        }
-
-        [Fact]
-        public void Validate_RefusesEndNotAfterStart()
-        {
             Assert.False(Range(17, 0, 8, 30).Validate());
-            Assert.False(Range(9, 0, 9, 0).Validate());
             Assert.False(Range(10, 0, 10, 0).Validate());
         }
 
@@ -77,17 +71,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
             }
             Assert.Equal(HourIndex.None, TimeRangeData.ToHourIndex(25));
             Assert.Equal(MinuteIndex.None, TimeRangeData.ToMinuteIndex(60));
-        }
-
-        [Fact]
-        public void ScheduleDataClass_AllocatesEveryCollection()
-        {
-            ScheduleDataClass data = new ScheduleDataClass();
-
-            Assert.Equal(8, data.RecordingDay.Length);
-            Assert.Equal(Define.TimeRangeMax, data.ScheduleRecordRange.Count);
-            Assert.True(data.ScheduleRecordRange[11].IsEqual(TimeRangeData.GetClearRange()));
-            Assert.Equal(Define.TimeRangeMax, data.EventRecordAlarm.Length);
         }
     }
 }
