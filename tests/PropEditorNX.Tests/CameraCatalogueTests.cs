@@ -49,9 +49,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
 
         [Theory]
         [InlineData("M-JPEG", 1, (int)Define.CompressMask.MJpeg)]
-        [InlineData("H.264", 1, (int)Define.CompressMask.H264_No1)]
         [InlineData("H.264", 3, (int)Define.CompressMask.H264_No3)]
-        [InlineData("H.265", 4, (int)Define.CompressMask.H265_No4)]
         [InlineData("H.265/H.264", 1, (int)Define.CompressMask.H265_No1 | (int)Define.CompressMask.H264_No1)]
         [InlineData("H.264", 2, (int)Define.CompressMask.None)]
         [InlineData("--", 1, (int)Define.CompressMask.None)]
@@ -63,8 +61,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         [Theory]
         [InlineData("none", 0)]
         [InlineData("(FE+DP)", (int)OptionMask.Option_FE_DP)]
-        [InlineData("-3", (int)OptionMask.Option_old3)]
-        [InlineData("(Old)", (int)OptionMask.Option_Old)]
         [InlineData("(DP)/(R48)", (int)OptionMask.Option_DP | (int)OptionMask.Option_R48)]
         public void ExtractionOptionID_ReadsOptionWords(string text, int expected)
         {

@@ -66,7 +66,12 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         /// <summary>Selects the list entry with the given title word and returns the page shown.</summary>
         public static T ShowPage<T>(MainForm form, int titleWordId) where T : PageBaseView
         {
-            string title = SharedInstance.Wording.GetWord(titleWordId);
+            return ShowPage<T>(form, SharedInstance.Wording.GetWord(titleWordId));
+        }
+
+        /// <summary>Selects the list entry with the given title and returns the page shown.</summary>
+        public static T ShowPage<T>(MainForm form, string title) where T : PageBaseView
+        {
             form.lst_Page.SelectedIndex = Array.IndexOf(PageTitles(form), title);
             Application.DoEvents();
             return Assert.IsType<T>(form.CurrentPage);

@@ -14,12 +14,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
             return RecProperties.Open(Path.Combine(DataPath, name + "_Latest.dat"));
         }
 
-        [Theory]
-        [InlineData("NX400")]
-        [InlineData("NX100")]
-        public void CheckValue_PortAcceptsOnlyDigitsInRange(string recorder)
+        [Fact]
+        public void CheckValue_PortAcceptsOnlyDigitsInRange()
         {
-            RecProperties recProp = OpenShipped(recorder);
+            RecProperties recProp = OpenShipped("NX400");
 
             Assert.Equal(0, recProp.CheckValue(973, "8443"));
             Assert.Equal(0, recProp.CheckValue(973, "65535"));

@@ -4,7 +4,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
 {
     public class ScheduleDataTests
     {
-        private static TimeRangeData Range(int stHour, int stMinute, int edHour, int edMinute)
+        internal static TimeRangeData Range(int stHour, int stMinute, int edHour, int edMinute)
         {
             TimeRangeData range = new TimeRangeData();
             range.StTime.Hour = (int)TimeRangeData.ToHourIndex(stHour);

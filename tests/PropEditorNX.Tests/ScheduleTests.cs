@@ -14,14 +14,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
     /// </summary>
     public class ScheduleTests
     {
-        private static ScheduleCtrl ShowSchedule(MainForm form, int number)
-        {
-            string title = SharedInstance.Wording.GetWord((int)Define.WordIds.Common_Schedule) + number;
-            form.lst_Page.SelectedIndex = Array.IndexOf(Editor.PageTitles(form), title);
-            Application.DoEvents();
-            return Assert.IsType<ScheduleCtrl>(form.CurrentPage);
-        }
-
         /// <summary>Picks start and end in a time range control's hour and minute combos.</summary>
         private static void SetRange(ScheduleCtrl page, string timeRange, int stHour, int stMinute, int edHour, int edMinute)
         {
@@ -30,16 +22,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
             Editor.Find<ComboBox>(ctrl, "cmb_StMinute").SelectedIndex = (int)TimeRangeData.ToMinuteIndex(stMinute);
             Editor.Find<ComboBox>(ctrl, "cmb_EdHour").SelectedIndex = (int)TimeRangeData.ToHourIndex(edHour);
             Editor.Find<ComboBox>(ctrl, "cmb_EdMinute").SelectedIndex = (int)TimeRangeData.ToMinuteIndex(edMinute);
-        }
-
-        private static TimeRangeData Range(int stHour, int stMinute, int edHour, int edMinute)
-        {
-            var range = new TimeRangeData();
-            range.StTime.Hour = (int)TimeRangeData.ToHourIndex(stHour);
-            range.StTime.Minute = (int)TimeRangeData.ToMinuteIndex(stMinute);
-            range.EdTime.Hour = (int)TimeRangeData.ToHourIndex(edHour);
-            range.EdTime.Minute = (int)TimeRangeData.ToMinuteIndex(edMinute);
-            return range;
         }
 
         /// <summary>Schedule scheIndex of a settings file, as the model reads it for the page.</summary>
@@ -55,7 +37,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
             string path = Editor.CopyOf("NX400_Latest.dat");
             using (var form = Editor.Open(path))
             {
-                var page = ShowSchedule(form, 2);
+                var page = Editor.ShowPage<ScheduleCtrl>(form, SharedInstance.Wording.GetWord((int)Define.WordIds.Common_Schedule) + 2);
                 Editor.Find<RadioButton>(page, "rb_T2_Mon").Checked = true;
                 Editor.Find<RadioButton>(page, "rb_OFF_Sun").Checked = true;
                 SetRange(page, "timeRange_T1_S1", 8, 0, 12, 0);
@@ -72,8 +54,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
             Assert.Equal(2, stored.RecordingDay[(int)Define.DayOfWeek.Mon]);
             Assert.Equal(1, stored.RecordingDay[(int)Define.DayOfWeek.Tue]);
             Assert.Equal(0, stored.RecordingDay[(int)Define.DayOfWeek.Sun]);
-            Assert.True(stored.ScheduleRecordRange[0].IsEqual(Range(8, 0, 12, 0)));
-            Assert.True(stored.ScheduleRecordRange[1].IsEqual(Range(13, 0, 17, 30)));
+            Assert.True(stored.ScheduleRecordRange[0].IsEqual(ScheduleDataTests.Range(8, 0, 12, 0)));
+            Assert.True(stored.ScheduleRecordRange[1].IsEqual(ScheduleDataTests.Range(13, 0, 17, 30)));
             Assert.True(stored.ScheduleRecordRange[2].IsEqual(TimeRangeData.GetClearRange()));
             Assert.Equal(1, stored.EventEnable[1]);
             Assert.Equal(1, stored.EventRecordMail[1]);
@@ -85,7 +67,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         {
             using (var form = Editor.Open(Editor.CopyOf("NX400_Latest.dat")))
             {
-                var page = ShowSchedule(form, 1);
+                var page = Editor.ShowPage<ScheduleCtrl>(form, SharedInstance.Wording.GetWord((int)Define.WordIds.Common_Schedule) + 1);
                 SetRange(page, "timeRange_T1_S1", 8, 0, 12, 0);
                 SetRange(page, "timeRange_T1_S2", 11, 0, 13, 0);
 
@@ -103,7 +85,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         {
             using (var form = Editor.Open(Editor.CopyOf("NX400_Latest.dat")))
             {
-                var page = ShowSchedule(form, 1);
+                var page = Editor.ShowPage<ScheduleCtrl>(form, SharedInstance.Wording.GetWord((int)Define.WordIds.Common_Schedule) + 1);
                 var eventRec = Editor.Find<ComboBoxExt>(page, "cmb_T2_Event3");
                 var mail = Editor.Find<ComboBoxExt>(page, "cmb_T2_Mail3");
                 var alarm = Editor.Find<ComboBoxExt>(page, "cmb_T2_Alarm3");
