@@ -83,8 +83,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             _model.RecType = (Define.NvRecType)_recProp.RecType;
             _model.RecVersion = (Define.NvRecVersion)_recProp.RecVersion;
             _isFutureVer = !Enum.IsDefined(typeof(Define.NvRecVersion), _recProp.RecVersion);
-            SetRecorderCounts();
             _model.LoadCamData();
+            SetRecorderCounts();
 
             Text = _model.GetWord((int)Define.WordIds.ToolTitle) + " " + _model.GetDispVersion();
             ListPages();

@@ -243,10 +243,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             _microphoneItemList = new List<ComboItemInfo>();
             _connectMicrophoneCH = new Dictionary<int, int>();
 
-            // The first 23 rows of PageDataDT carry titles, apply-to-all selectors and page-wide
-            // lists; every row from index 23 onward is per-channel data. If the row layout
-            // changes, this constant has to change too, or channel rows are read as header rows.
-            const int specialColumnNum = 23; //先頭23枠、特殊な扱い
+            // The first 24 rows of PageDataDT carry titles, apply-to-all selectors, page-wide
+            // lists and the Save and Cancel captions; every row from index 24 onward is
+            // per-channel data. If the row layout changes, this constant has to change too, or
+            // channel rows are read as header rows.
+            const int specialColumnNum = 24; //先頭24枠、特殊な扱い
 
             for (var i = 0; i < specialColumnNum; i++)
             {

@@ -374,14 +374,14 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 // 1つ1つの時間帯が、00:00-00:00 でなければ、重複チェックを実施する
                 if (!timeRangeList[i].IsEqual(TimeRangeData.GetClearRange()))
                 {
-                    // Every slot is compared with every other slot, so each pair is tested twice,
-                    // once from each side. A range that lies wholly inside another is caught from
-                    // the outer side, because its start falls strictly between the outer start and
-                    // end.
+                    // Every used slot is compared with every other used slot, so each pair is
+                    // tested twice, once from each side; unused slots (00:00-00:00) are skipped on
+                    // both sides. A range that lies wholly inside another is caught from the outer
+                    // side, because its start falls strictly between the outer start and end.
                     for (int x = 0; x < timeRangeList.Count; x++)
                     {
-                        // 比較先が自分自身以外の時
-                        if (i != x)
+                        // 比較先が自分自身以外、かつ 00:00-00:00 でない時
+                        if (i != x && !timeRangeList[x].IsEqual(TimeRangeData.GetClearRange()))
                         {
                             // 他の時間帯の"開始時間"が重なる場合
                             if (stCounter < timeRangeList[x].StTime && timeRangeList[x].StTime < edCounter)

@@ -241,5 +241,27 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
             }
             Assert.Equal(4, Stored(Editor.Reopen(path), 523, M8500First));
         }
+
+        [Fact]
+        public void CameraOnChannel64OrAboveTurnsSubStreamRecordingOffOnOpening()
+        {
+            string path = Editor.CopyOf("NX400_Latest.dat");
+            var doc = Editor.Reopen(path);
+            Register(doc, 70, 1201, "CAM-C300", 4, 1000);
+            doc.SetValue(937, 1);
+            doc.Save(path);
+            using (var form = Editor.Open(path))
+            {
+                Assert.Equal("CAM-C300", Cell<Label>(ShowPage(form), "lbl_Model", 70).Text);
+                Assert.True(form.SaveFile());
+            }
+
+            int subStream = -1, cameraLimit = -1;
+            doc = Editor.Reopen(path);
+            doc.GetValue(937, ref subStream);
+            doc.GetValue(853, ref cameraLimit);
+            Assert.Equal(0, subStream);
+            Assert.Equal(128, cameraLimit);
+        }
     }
 }

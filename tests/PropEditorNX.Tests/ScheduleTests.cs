@@ -63,19 +63,22 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         }
 
         [Fact]
-        public void OverlappingRangesAreRefused()
+        public void OnlyOverlappingRangesAreRefused()
         {
             using (var form = Editor.Open(Editor.CopyOf("NX400_Latest.dat")))
             {
-                var page = Editor.ShowPage<ScheduleCtrl>(form, SharedInstance.Wording.GetWord((int)Define.WordIds.Common_Schedule) + 1);
-                SetRange(page, "timeRange_T1_S1", 8, 0, 12, 0);
-                SetRange(page, "timeRange_T1_S2", 11, 0, 13, 0);
+                var page = Editor.ShowPage<ScheduleCtrl>(form, SharedInstance.Wording.GetWord((int)Define.WordIds.Common_Schedule) + 4);
+                SetRange(page, "timeRange_T1_S1", 0, 0, 24, 0);
+                Editor.Find<Button>(page, "btn_Save").PerformClick();
+                Assert.Empty(form.Messages);
 
+                SetRange(page, "timeRange_T1_S1", 1, 0, 8, 0);
+                SetRange(page, "timeRange_T1_S2", 7, 0, 9, 0);
                 Editor.Find<Button>(page, "btn_Save").PerformClick();
 
                 Assert.Single(form.Messages);
-                ScheduleDataClass stored = StoredSchedule(form.RecProp, 0);
-                Assert.True(stored.ScheduleRecordRange[0].IsEqual(TimeRangeData.GetClearRange()));
+                ScheduleDataClass stored = StoredSchedule(form.RecProp, 3);
+                Assert.True(stored.ScheduleRecordRange[0].IsEqual(ScheduleDataTests.Range(0, 0, 24, 0)));
                 Assert.True(stored.ScheduleRecordRange[1].IsEqual(TimeRangeData.GetClearRange()));
             }
         }
