@@ -86,19 +86,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 get { return columnTextProp; }
             }
 
-            public PageDataDTRow this[int index]
-            {
-                get { return (PageDataDTRow)Rows[index]; }
-            }
-
             public PageDataDTRow NewPageDataDTRow()
             {
                 return (PageDataDTRow)NewRow();
-            }
-
-            protected override DataTable CreateInstance()
-            {
-                return new PageDataDTDataTable();
             }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-
 using Lorvolin.Bus.AdminConsole.AcForms;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX

@@ -547,11 +547,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             Get(prop, new[] { i1, i2 }, ref value);
         }
 
-        public void GetValue(int prop, int i1, int i2, int i3, ref bool value)
-        {
-            Get(prop, new[] { i1, i2, i3 }, ref value);
-        }
-
         public void GetValue(int prop, ref string value)
         {
             Get(prop, new int[0], ref value);
@@ -562,16 +557,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             Get(prop, new[] { i1 }, ref value);
         }
 
-        public void GetValue(int prop, int i1, int i2, ref string value)
-        {
-            Get(prop, new[] { i1, i2 }, ref value);
-        }
-
-        public void GetValue(int prop, int i1, int i2, int i3, ref string value)
-        {
-            Get(prop, new[] { i1, i2, i3 }, ref value);
-        }
-
         public void GetValue(int prop, ref byte[] value)
         {
             Get(prop, new int[0], ref value);
@@ -580,16 +565,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         public void GetValue(int prop, int i1, ref byte[] value)
         {
             Get(prop, new[] { i1 }, ref value);
-        }
-
-        public void GetValue(int prop, int i1, int i2, ref byte[] value)
-        {
-            Get(prop, new[] { i1, i2 }, ref value);
-        }
-
-        public void GetValue(int prop, int i1, int i2, int i3, ref byte[] value)
-        {
-            Get(prop, new[] { i1, i2, i3 }, ref value);
         }
 
         public void SetValue(int prop, int value)
@@ -627,11 +602,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             Set(prop, new[] { i1, i2 }, value);
         }
 
-        public void SetValue(int prop, int i1, int i2, int i3, bool value)
-        {
-            Set(prop, new[] { i1, i2, i3 }, value);
-        }
-
         public void SetValue(int prop, string value)
         {
             Set(prop, new int[0], value);
@@ -642,34 +612,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             Set(prop, new[] { i1 }, value);
         }
 
-        public void SetValue(int prop, int i1, int i2, string value)
-        {
-            Set(prop, new[] { i1, i2 }, value);
-        }
-
-        public void SetValue(int prop, int i1, int i2, int i3, string value)
-        {
-            Set(prop, new[] { i1, i2, i3 }, value);
-        }
-
-        public void SetValue(int prop, byte[] value)
-        {
-            Set(prop, new int[0], value);
-        }
-
         public void SetValue(int prop, int i1, byte[] value)
         {
             Set(prop, new[] { i1 }, value);
-        }
-
-        public void SetValue(int prop, int i1, int i2, byte[] value)
-        {
-            Set(prop, new[] { i1, i2 }, value);
-        }
-
-        public void SetValue(int prop, int i1, int i2, int i3, byte[] value)
-        {
-            Set(prop, new[] { i1, i2, i3 }, value);
         }
 
         /// <summary>
@@ -831,12 +776,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             {
                 textProp = new TextProperty();
             }
-            textProp.MinLength = def.MinLength;
             textProp.MaxLength = def.MaxLength;
             textProp.ValidCharacters = CharSets[def.CharSet];
             textProp.IsNumeric = def.Kind == ValueKind.Int;
-            textProp.MinValue = def.HasRange ? def.Min : 0;
-            textProp.MaxValue = def.HasRange ? def.Max : 0;
             return 0;
         }
 

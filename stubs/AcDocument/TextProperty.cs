@@ -6,13 +6,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
     {
         /// <summary>Largest number of characters; 0 means no limit.</summary>
         public int MaxLength { get; set; }
-        /// <summary>Smallest number of characters; 0 allows an empty value.</summary>
-        public int MinLength { get; set; }
         /// <summary>The characters that may be typed; empty allows any character.</summary>
         public string ValidCharacters { get; set; } = string.Empty;
-        /// <summary>The text is a decimal number between MinValue and MaxValue.</summary>
+        /// <summary>The text is a decimal number.</summary>
         public bool IsNumeric { get; set; }
-        public int MinValue { get; set; }
-        public int MaxValue { get; set; }
     }
 }

@@ -8,13 +8,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
 {
     public class CameraCatalogueTests
     {
-        private static readonly string DataPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
-
         private static DataTable Select(string query)
         {
             var db = new DBMemAccess();
-            db.ExecFromFile(Path.Combine(DataPath, Define.DBCreate));
-            db.ExecFromFile(Path.Combine(DataPath, Define.DBInsert));
+            db.ExecFromFile(Path.Combine(Editor.DataPath, Define.DBCreate));
+            db.ExecFromFile(Path.Combine(Editor.DataPath, Define.DBInsert));
             var table = new DataTable();
             ((SQLiteAccess)db).SelectDB(table, query);
             return table;

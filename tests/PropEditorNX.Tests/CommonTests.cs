@@ -7,16 +7,14 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
 {
     public class CommonTests
     {
-        private static readonly string DataPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
-
         private static WordingCtrl LoadShippedWords(int langID)
         {
             var wording = new WordingCtrl();
             wording.LoadFile(langID, new[]
             {
-                Path.Combine(DataPath, "words_Common.csv"),
-                Path.Combine(DataPath, "words_prop_editor.csv"),
-                Path.Combine(DataPath, "words_PSICT.csv"),
+                Path.Combine(Editor.DataPath, "words_Common.csv"),
+                Path.Combine(Editor.DataPath, "words_prop_editor.csv"),
+                Path.Combine(Editor.DataPath, "words_PSICT.csv"),
             });
             return wording;
         }

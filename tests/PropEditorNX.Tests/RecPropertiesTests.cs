@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Xunit;
@@ -7,11 +6,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
 {
     public class RecPropertiesTests
     {
-        private static readonly string DataPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
-
         private static RecProperties OpenShipped(string name)
         {
-            return RecProperties.Open(Path.Combine(DataPath, name + "_Latest.dat"));
+            return RecProperties.Open(Path.Combine(Editor.DataPath, name + "_Latest.dat"));
         }
 
         [Fact]

@@ -47,13 +47,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         [Fact]
         public void TimeData_ComparesByHourThenMinute()
         {
-            TimeData early = new TimeData((int)HourIndex.Hour08, (int)MinuteIndex.Minute59);
-            TimeData late = new TimeData((int)HourIndex.Hour09, (int)MinuteIndex.Minute00);
+            TimeData early = new TimeData((int)TimeRangeData.ToHourIndex(8), (int)MinuteIndex.Minute59);
+            TimeData late = new TimeData((int)TimeRangeData.ToHourIndex(9), (int)MinuteIndex.Minute00);
 
             Assert.True(early < late);
             Assert.True(late > early);
             Assert.False(late < early);
-            Assert.True(early == new TimeData((int)HourIndex.Hour08, (int)MinuteIndex.Minute59));
+            Assert.True(early == new TimeData((int)TimeRangeData.ToHourIndex(8), (int)MinuteIndex.Minute59));
             Assert.True(early != late);
             Assert.True(new TimeData() < early);
         }
