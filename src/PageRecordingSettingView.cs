@@ -641,6 +641,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // マイクに使われているチャンネルのコンポーネントを変更不可にする
             foreach (var setCam in micCamList)
             {
+                if (setCam == 0)
+                    continue;
+
                 // These lock-downs must run after the row loop. The loop sets Enabled = true at
                 // the start of each item and would undo them if they ran earlier.
                 ChangeComboEnable_MicrophoneAudio(setCam);
@@ -651,8 +654,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
              //解像度の背景色を変更(最初)
              for (int i = 1; i <= Define.RecCamNum; i++)
              {
-                 //解像度枠の色を変化，元の色を入力
-                 ChengeColor_Resolute(i, _colrResol);
+                 // The original colour, or red where the loaded resolution fails the SD memory check.
+                 ChengeColor_Resolute(i, CheckConsistency_ResolutionAndSdmem(i - 1, m_dicViewItem[i].Resolution.GetInternalVal()) ? _colrResol : Color.Red);
              }
                 // _isInitialize stays true for the whole load. cmbAll_SelectedIndexChanged and the
                 // multi-cam sync in cmb_Resolution_SelectedIndexChanged therefore do nothing while

@@ -125,6 +125,21 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         }
 
         [Fact]
+        public void UnlinkedMicrophoneWithoutCameraLeavesApplyToAllEditable()
+        {
+            string path = FileWithCameras();
+            var doc = Editor.Reopen(path);
+            doc.SetValue(928, Unknown - 1, Empty);
+            doc.Save(path);
+            using (var form = Editor.Open(path))
+            {
+                var page = ShowPage(form);
+                Assert.Equal(0, Combo(page, "pnl_Audio", Unknown).GetInternalVal());
+                Assert.True(Editor.Find<ComboBoxExt>(page, "cmb_ResolutionAll").Enabled);
+            }
+        }
+
+        [Fact]
         public void RateListFollowsTheResolution()
         {
             using (var form = Editor.Open(FileWithCameras()))
