@@ -73,7 +73,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // The handler reads CheckString to compare against the default port, so it must be set
             // before raising; a false ResultBool means a clash.
             this.OnPageBaseViewEvent(args);
-            if (!args.ResultBool)
+            int portNo;
+            if (!args.ResultBool || !int.TryParse(this.txt_HttpsPort.Text, out portNo))
             {
               this.txt_HttpsPort.Focus();
               // Returning early leaves rows already visited in this loop with their new values, so
@@ -81,9 +82,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
               return false;
             }
             
-            // int.Parse throws on empty, non-numeric or out-of-range text, and this runs only
-            // after the clash check has passed.
-            dr.Value = int.Parse(this.txt_HttpsPort.Text);
+            dr.Value = portNo;
             break;
         }
       }
