@@ -191,7 +191,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         {
             bool ret = true;
 
-            int[] workIntArray = new int[Define.RecFaceNum];
+            bool[] workBooleanArray = new bool[Define.RecFaceNum];
             int camCnt = Define.RecFaceNum;
 
             // The rows of this.PageDataDS are edited in place, so the caller receives that same
@@ -210,15 +210,15 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     case ((int)PageDataDS.ItemIDEnum.NoAlmOut_Title):
                         // A new array is made for each save. The row keeps a reference to it, so
                         // reusing one array would change a value already stored.
-                        workIntArray = new int[Define.RecFaceNum];
+                        workBooleanArray = new bool[Define.RecFaceNum];
                         for (int i = 0; i < camCnt; i++)
                         {
                             var vi = m_dicViewItem[i];
-                            // Stores one internal value per camera index, unlike the bool[] that
-                            // SetPageData reads from this row.
-                            workIntArray[i] = vi.AlmOut.GetInternalVal();
+                            // Stores one flag per camera index, the bool[] that SetPageData reads
+                            // from this row.
+                            workBooleanArray[i] = vi.AlmOut.GetInternalVal() == 1;
                         }
-                        dr.Value = workIntArray;
+                        dr.Value = workBooleanArray;
                         break;
                     default:
                         break;

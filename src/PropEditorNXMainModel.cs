@@ -475,8 +475,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             faceModelId = CamData.Convert_NormalCamToFaceCam(modelId);
             if (faceModelId == 0) return;
 
-            // The result is not checked for null, unlike in CheckRecProperties_BestShot_Sxvga.
             CameraData camData = CamData.SearchCameraData(faceModelId);
+            if (camData == null) return;
 
             recProp.SetValue(488, ch, camData.ModelID);
             recProp.SetValue(487, ch, camData.ModelName);
@@ -498,6 +498,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             recProp.GetValue(488, ch, ref modelId);
             if (modelId == 0) return false;
             CameraData camData = CamData.SearchCameraData(modelId);
+            if (camData == null) return false;
             if (camData.Bestshot != 1) return false;
 
             return true;
