@@ -48,7 +48,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // for example 207 and 215 both set 937, and 508 and 512 both set 931.
             foreach (PageDataDS.PageDataDTRow row in pageDataDS.PageDataDT.Rows)
             {
-                switch ((int)row.ItemID)
+                switch (row.ItemID)
                 {
                     case 2:
                         recProp.SetValue(20, (int)row.Value);
@@ -164,16 +164,16 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     case 161:
                         // Rows 161 to 164 each supply one of four boolean slots of 930, stored as
                         // 1 or 0.
-                        recProp.SetValue(930, 0, (int)(((bool)row.Value) ? 1 : 0));
+                        recProp.SetValue(930, 0, ((bool)row.Value) ? 1 : 0);
                         break;
                     case 162:
-                        recProp.SetValue(930, 1, (int)(((bool)row.Value) ? 1 : 0));
+                        recProp.SetValue(930, 1, ((bool)row.Value) ? 1 : 0);
                         break;
                     case 163:
-                        recProp.SetValue(930, 2, (int)(((bool)row.Value) ? 1 : 0));
+                        recProp.SetValue(930, 2, ((bool)row.Value) ? 1 : 0);
                         break;
                     case 164:
-                        recProp.SetValue(930, 3, (int)(((bool)row.Value) ? 1 : 0));
+                        recProp.SetValue(930, 3, ((bool)row.Value) ? 1 : 0);
                         break;
                     case 165:
                         recProp.SetValue(929, (int)row.Value);
@@ -189,28 +189,28 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         // Only TermAlarmNum entries are copied, so a longer array is truncated and
                         // a shorter one throws.
                         alarmID = new int[Define.TermAlarmNum];
-                        for (int loop = 0; loop < (int)Define.TermAlarmNum; ++loop)
+                        for (int loop = 0; loop < Define.TermAlarmNum; ++loop)
                         {
                             alarmID[loop] = ((int[])row.Value)[loop];
                         }
                         break;
                     case 172:
                         alarmData = new int[Define.TermAlarmNum];
-                        for (int loop = 0; loop < (int)Define.TermAlarmNum; ++loop)
+                        for (int loop = 0; loop < Define.TermAlarmNum; ++loop)
                         {
                             alarmData[loop] = ((int[])row.Value)[loop];
                         }
                         break;
                     case 173:
                         term = new int[Define.TermAlarmNum];
-                        for (int loop = 0; loop < (int)Define.TermAlarmNum; ++loop)
+                        for (int loop = 0; loop < Define.TermAlarmNum; ++loop)
                         {
                             term[loop] = ((int[])row.Value)[loop];
                         }
                         break;
                     case 174:
                         hour = new int[Define.TermAlarmNum];
-                        for (int loop = 0; loop < (int)Define.TermAlarmNum; ++loop)
+                        for (int loop = 0; loop < Define.TermAlarmNum; ++loop)
                         {
                             hour[loop] = ((int[])row.Value)[loop];
                         }
@@ -226,21 +226,21 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         // The pull table reuses the same arrays as the push table and sizes them
                         // by camera count.
                         alarmID = new int[Define.RecCamNum];
-                        for (int loop = 0; loop < (int)Define.RecCamNum; ++loop)
+                        for (int loop = 0; loop < Define.RecCamNum; ++loop)
                         {
                             alarmID[loop] = ((int[])row.Value)[loop];
                         }
                         break;
                     case 181:
                         alarmData = new int[Define.RecCamNum];
-                        for (int loop = 0; loop < (int)Define.RecCamNum; ++loop)
+                        for (int loop = 0; loop < Define.RecCamNum; ++loop)
                         {
                             alarmData[loop] = ((int[])row.Value)[loop];
                         }
                         break;
                     case 182:
                         term = new int[Define.RecCamNum];
-                        for (int loop = 0; loop < (int)Define.RecCamNum; ++loop)
+                        for (int loop = 0; loop < Define.RecCamNum; ++loop)
                         {
                             term[loop] = ((int[])row.Value)[loop];
                         }
@@ -256,21 +256,21 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         // The round-trip table reuses the same arrays again with a fixed size of
                         // 128.
                         alarmID = new int[128];
-                        for (int loop = 0; loop < (int)128; ++loop)
+                        for (int loop = 0; loop < 128; ++loop)
                         {
                             alarmID[loop] = ((int[])row.Value)[loop];
                         }
                         break;
                     case 189:
                         alarmData = new int[128];
-                        for (int loop = 0; loop < (int)128; ++loop)
+                        for (int loop = 0; loop < 128; ++loop)
                         {
                             alarmData[loop] = ((int[])row.Value)[loop];
                         }
                         break;
                     case 190:
                         term = new int[128];
-                        for (int loop = 0; loop < (int)128; ++loop)
+                        for (int loop = 0; loop < 128; ++loop)
                         {
                             term[loop] = ((int[])row.Value)[loop];
                         }
@@ -302,7 +302,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     case 236:
                         resetFaceDayOfWeek = true;
                         min = new int[Define.RecCamNum];
-                        for (int loop = 0; loop < (int)Define.RecCamNum; ++loop)
+                        for (int loop = 0; loop < Define.RecCamNum; ++loop)
                         {
                             min[loop] = ((int[])row.Value)[loop];
                         }
@@ -393,14 +393,14 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         // supplies; higher slots keep their previous values.
                         for (int loop = 0; loop < flagList.Count; ++loop)
                         {
-                            recProp.SetValue(947, loop, (int)(flagList[loop] ? 1 : 0));
+                            recProp.SetValue(947, loop, flagList[loop] ? 1 : 0);
                         }
                         break;
                     case 267:
                         flagList = (List<bool>)row.Value;
                         for (int loop = 0; loop < flagList.Count; ++loop)
                         {
-                            recProp.SetValue(952, loop, (int)(flagList[loop] ? 1 : 0));
+                            recProp.SetValue(952, loop, flagList[loop] ? 1 : 0);
                         }
                         break;
                     case 269:
@@ -437,7 +437,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         flagList = (List<bool>)row.Value;
                         for (int loop = 0; loop < flagList.Count; ++loop)
                         {
-                            recProp.SetValue(573, loop, (int)(flagList[loop] ? 1 : 0));
+                            recProp.SetValue(573, loop, flagList[loop] ? 1 : 0);
                         }
                         break;
                     case 291:
@@ -727,7 +727,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     case 424:
                         // The row's array must be at least 4 by RecCamNum; each cell is copied
                         // into the three-index property 664.
-                        camID = new bool[4, (int)Define.RecCamNum];
+                        camID = new bool[4, Define.RecCamNum];
                         camID = (bool[,])row.Value;
                         for (int loop = 0; loop < 4; ++loop)
                         {
