@@ -667,9 +667,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         }
                         break;
                     case 416:
-                        // The new array is replaced at once by the row's own array, which must
-                        // hold at least four flags.
-                        dayOfWeek = new bool[4];
+                        // The row's array must hold at least four flags.
                         dayOfWeek = (bool[])row.Value;
                         for (int loop = 0; loop < 4; loop++)
                         {
@@ -677,7 +675,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         }
                         break;
                     case 417:
-                        dayOfWeek = new bool[4];
                         dayOfWeek = (bool[])row.Value;
                         for (int loop = 0; loop < 4; loop++)
                         {
@@ -685,7 +682,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         }
                         break;
                     case 418:
-                        dayOfWeek = new bool[4];
                         dayOfWeek = (bool[])row.Value;
                         for (int loop = 0; loop < 4; loop++)
                         {
@@ -693,7 +689,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         }
                         break;
                     case 419:
-                        dayOfWeek = new bool[4];
                         dayOfWeek = (bool[])row.Value;
                         for (int loop = 0; loop < 4; loop++)
                         {
@@ -701,7 +696,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         }
                         break;
                     case 420:
-                        dayOfWeek = new bool[4];
                         dayOfWeek = (bool[])row.Value;
                         for (int loop = 0; loop < 4; loop++)
                         {
@@ -709,7 +703,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         }
                         break;
                     case 421:
-                        dayOfWeek = new bool[4];
                         dayOfWeek = (bool[])row.Value;
                         for (int loop = 0; loop < 4; loop++)
                         {
@@ -717,7 +710,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         }
                         break;
                     case 422:
-                        dayOfWeek = new bool[4];
                         dayOfWeek = (bool[])row.Value;
                         for (int loop = 0; loop < 4; loop++)
                         {
@@ -727,7 +719,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     case 424:
                         // The row's array must be at least 4 by RecCamNum; each cell is copied
                         // into the three-index property 664.
-                        camID = new bool[4, Define.RecCamNum];
                         camID = (bool[,])row.Value;
                         for (int loop = 0; loop < 4; ++loop)
                         {
