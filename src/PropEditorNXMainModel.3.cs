@@ -25,11 +25,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 {
                     camData = null;
                     //Unknownカメラは一つしかないので、モデル名が分かっている
-                    if (regData.Index == 999999)
+                    if (regData.Index == (int)Define.CameraID.Unknown)
                     {
                         // Index 999999 is the unknown-camera entry. It is built from word 4000884
                         // instead of the camera table lookup.
-                        camData = CameraData.GetUnknownData(GetWord(4000884));
+                        camData = CameraData.GetUnknownData(GetWord((int)Define.WordIds.CamUnknown));
                     }
                     else
                     {
@@ -83,14 +83,14 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 // stored with model 1200 and registered again as 1200 keeps its resolution, rate,
                 // quality and audio. Registered as 1300, it gets the defaults below. A model ID of
                 // 999999 never triggers defaults.
-                if (prevModelID == regData.ModelID || regData.ModelID == 999999)
+                if (prevModelID == regData.ModelID || regData.ModelID == (int)Define.CameraID.Unknown)
                 {
                     isRateQualityDef = false;
                 }
 
                 // For model 999999, properties 488 and 487 are left as they were, so the stored
                 // model ID and name are not replaced.
-                if (regData.ModelID != 999999)
+                if (regData.ModelID != (int)Define.CameraID.Unknown)
                 {
                     recProp.SetValue(488, i, regData.ModelID);
                     recProp.SetValue(487, i, regData.ModelName);
@@ -557,7 +557,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     if (0 != intVal)
                     {
                         // 機器情報取得おまかせ登録去れた場合
-                        camData.Add(CameraData.GetUnknownData(GetWord(4000884)));
+                        camData.Add(CameraData.GetUnknownData(GetWord((int)Define.WordIds.CamUnknown)));
                     }
                     else
                     {
@@ -667,7 +667,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 CameraData unknown = null;
                 // Every slot whose model is not 999999 gets null, which keeps positions aligned
                 // with slots.
-                if (camData[i].ModelID == 999999)
+                if (camData[i].ModelID == (int)Define.CameraID.Unknown)
                 {
                     unknown = camData[i];
                 }
@@ -683,7 +683,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             for (int i = 0; i < Define.RecCamNum; i++)
             {
                 int linkVal = 0;
-                if (camData[i].ModelID == 999999)
+                if (camData[i].ModelID == (int)Define.CameraID.Unknown)
                 {
                     recProp.GetValue(928, i, ref linkVal);
                     if (linkVal != 0)
@@ -786,7 +786,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     if (0 != intVal)
                     {
                         // 機器情報取得おまかせ登録去れた場合
-                        camData.Add(CameraData.GetUnknownData(GetWord(4000884)));
+                        camData.Add(CameraData.GetUnknownData(GetWord((int)Define.WordIds.CamUnknown)));
                     }
                     else
                     {

@@ -95,7 +95,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     if (camModelID != 0)
                     {
                         // 録画カメラリストに無い場合で、カメラIDが0でない場合は不明カメラデータ
-                        camInfo.Add(CameraData.GetUnknownData(GetWord(4000884)));
+                        camInfo.Add(CameraData.GetUnknownData(GetWord((int)Define.WordIds.CamUnknown)));
                     }
                     else
                     {
@@ -606,7 +606,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 {
                     if (value != 0)
                     {
-                        camera = CameraData.GetUnknownData(GetWord(4000884));
+                        camera = CameraData.GetUnknownData(GetWord((int)Define.WordIds.CamUnknown));
                     }
                     else
                     {
@@ -617,7 +617,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 isMicrophone = this.CamData.IsMicrophone_DispModelName(camera.ModelNameDisp);
                 // Model 999999 is handled as a special case: even when its display name does not
                 // mark it as a microphone, a nonzero property 928 makes the camera count as one.
-                if (camera.ModelID == 999999)
+                if (camera.ModelID == (int)Define.CameraID.Unknown)
                 {
                     recProp.GetValue(928, i, ref value);
                     if (value != 0)
@@ -635,7 +635,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
                 row = pDS.PageDataDT.NewPageDataDTRow();
                 row.ItemID = 142;
-                if (camera.ModelID == 999999)
+                if (camera.ModelID == (int)Define.CameraID.Unknown)
                 {
                     row.Value = true;
                 }
@@ -691,7 +691,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     {
                         // Model 999999 uses the fixed audio support code 7 rather than a value
                         // from its record, because that record does not come from the camera list.
-                        if (camera.ModelID == 999999)
+                        if (camera.ModelID == (int)Define.CameraID.Unknown)
                         {
                             this.MakeAudioComboData_SupportAacLc(7, row);
                         }
@@ -791,7 +791,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 else if (value != 0)
                 {
                     // 録画カメラリストに無い場合で、カメラIDが0でない場合は不明カメラデータ
-                    setData = CameraData.GetUnknownData(GetWord(4000884));
+                    setData = CameraData.GetUnknownData(GetWord((int)Define.WordIds.CamUnknown));
                     camInfo.Add(setData);
                     // value is reset to 0 before the read, so if GetValue leaves it untouched the
                     // camera is treated as not a microphone.

@@ -55,12 +55,12 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             wordFilePath[2] = Path.Combine(AcCommon.SharedInstance.DataPath, "words_PSICT.csv");
             WordCtrl.LoadFile(nLangID, wordFilePath);
 
-            AcCommon.SharedInstance.StdFontFaceName = WordCtrl.GetWord(6200020);
+            AcCommon.SharedInstance.StdFontFaceName = WordCtrl.GetWord((int)Define.WordIds.FontName);
             // If the font-size word cannot be converted to a float, the size falls back to 13. For
             // example, an empty or non-numeric entry gives 13f.
             try
             {
-                string fontSizeString = WordCtrl.GetWord(6200021);
+                string fontSizeString = WordCtrl.GetWord((int)Define.WordIds.FontSize);
 
                 AcCommon.SharedInstance.StdFontSize = System.Convert.ToSingle(fontSizeString);
             }
@@ -514,7 +514,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             bool bRet = true;
             int hostEntryNum = 0;
 
-            for (int i = 0; i < 32; i++)
+            for (int i = 0; i < (int)Define.MaxValues.HostIp; i++)
             {
                 // bRet is reused as the output for each entry. Its starting value of true is
                 // overwritten on every read.
@@ -582,11 +582,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         {
             if (subStream == 1)
             {
-                Define.RecCamNum = 64;
+                Define.RecCamNum = (int)Define.MinValues.RegCameraNx400;
             }
             else
             {
-                Define.RecCamNum = 128;
+                Define.RecCamNum = (int)Define.MaxValues.RegCameraNx400;
             }
             recProp.SetValue(853, Define.RecCamNum);
         }
