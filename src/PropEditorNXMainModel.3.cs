@@ -209,7 +209,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
             PageDataDS.PageDataDTRow row;
             int local_data = 0; //値受け渡し用
-            int office_data = 0; //値受け渡し用
+            int timeFormat = 0; //値受け渡し用
 
             // タイトル
             row = pagedata.PageDataDT.NewPageDataDTRow();
@@ -229,10 +229,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             row.ItemID = 3;
             row.Title = GetWord(6000251);
             MakeComboData(22, row, recProp, false, true);
-            // office_data keeps the value of property 22 read here. It is the only copy used to
+            // timeFormat keeps the value of property 22 read here. It is the only copy used to
             // restore property 22 after the 12 and 24 passes below, so it must not be reused.
-            recProp.GetValue(22, ref office_data);
-            row.Value = office_data;
+            recProp.GetValue(22, ref timeFormat);
+            row.Value = timeFormat;
             pagedata.PageDataDT.Rows.Add(row);
 
             row = pagedata.PageDataDT.NewPageDataDTRow();
@@ -477,7 +477,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             pagedata.PageDataDT.Rows.Add(row);
 
             // This repeats the same pass with property 22 set to 24, giving items 32, 35, 46, 49
-            // and 9. Property 22 is then written back from office_data, so recProp leaves this
+            // and 9. Property 22 is then written back from timeFormat, so recProp leaves this
             // method with the value it came in with.
             recProp.SetValue(22, 24);
 
@@ -503,7 +503,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             pagedata.PageDataDT.Rows.Add(row);
 
             // 復帰
-            recProp.SetValue(22, office_data);
+            recProp.SetValue(22, timeFormat);
 
             return pagedata;
         }

@@ -436,7 +436,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             int initValue = -1;
             bool vInhibited = true;
             bool hInhibited = false;
-            List<int> audio = new List<int>();
+            List<int> sdMemValueList = new List<int>();
 
             row = pDS.PageDataDT.NewPageDataDTRow();
             row.ItemID = 118;
@@ -574,9 +574,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             for (int i = 0; i < Define.RecCamNum; i++)
             {
                 recProp.GetValue(935, i, ref value);
-                audio.Add(value);
+                sdMemValueList.Add(value);
             }
-            row.Value = audio;
+            row.Value = sdMemValueList;
             pDS.PageDataDT.Rows.Add(row);
 
             row = pDS.PageDataDT.NewPageDataDTRow();
