@@ -427,7 +427,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         public PageDataDS GetPageData_PageRecordingSettingView(RecProperties recProp)
         {
             // Builds the recording settings page: fixed title rows, bulk-setting combos, group and
-            // audio lists, then one group of rows per camera.
+            // SD memory lists, then one group of rows per camera.
             PageDataDS pDS = new PageDataDS();
             PageDataDS.PageDataDTRow row;
             // GetValue戻り値
