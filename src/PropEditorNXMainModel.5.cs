@@ -422,9 +422,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             int recCam;
             // The length 128 must match the loop bound below, or rows are left out or the index
             // runs past the end.
-            int[] multiCamAry = new int[128];
-            int[] recCamAry = new int[128];
-            int[] recModeAry = new int[128];
+            int[] multiCamAry = new int[(int)Define.MaxValues.CmdAlarm];
+            int[] recCamAry = new int[(int)Define.MaxValues.CmdAlarm];
+            int[] recModeAry = new int[(int)Define.MaxValues.CmdAlarm];
 
             // データはViewDataに格納
             // ダイアログ表示用はViewMessageに格納
@@ -482,7 +482,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             dr_RecMode.Title = GetWord(6040081);
             this.MakeComboData(551, dr_RecMode, recProp, false, true, -1, -1);
 
-            for (int i = 0; i < 128; i++)
+            for (int i = 0; i < (int)Define.MaxValues.CmdAlarm; i++)
             {
                 chkCnt = 0;
                 multiCamAry[i] = 0;
@@ -888,9 +888,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     // 強制MotionJPEG記録するモデルは？
                     if (true == CamData.IsDispModelName_X8570(cmData.ModelName))
                     {
-                        if(256 == cmData.Compression
-                            || 512 == cmData.Compression
-                            || 1024 == cmData.Compression)
+                        if((int)Define.CompressMask.H265_No1 == cmData.Compression
+                            || (int)Define.CompressMask.H265_No3 == cmData.Compression
+                            || (int)Define.CompressMask.H265_No4 == cmData.Compression)
                         {
                             // wkCam is reused for property 523 after holding the camera id. The id
                             // is not needed again in this loop iteration.
@@ -901,9 +901,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                                 chkEnable = false;
                             }
                         }
-                        else if (16 == cmData.Compression
-                            || 32 == cmData.Compression
-                            || 64 == cmData.Compression)
+                        else if ((int)Define.CompressMask.H264_No1 == cmData.Compression
+                            || (int)Define.CompressMask.H264_No3 == cmData.Compression
+                            || (int)Define.CompressMask.H264_No4 == cmData.Compression)
                         {
                             chkEnable = false;
                         }
@@ -1178,7 +1178,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
             // A fixed 30 entries are read for each special-day list. Each of the three lists must
             // keep this same count so they stay aligned.
-            for (int i = 0; i < 30; i++)
+            for (int i = 0; i < (int)Define.MaxValues.SpecialDay; i++)
             {
                 recProp.GetValue(940, i, ref chkVal);
                 wkLsInt.Add(chkVal);
@@ -1194,7 +1194,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             MakeComboData(941, dr, recProp, false, true, -1, -1);
             wkLsInt = new List<int>();
 
-            for (int i = 0; i < 30; i++)
+            for (int i = 0; i < (int)Define.MaxValues.SpecialDay; i++)
             {
                 recProp.GetValue(941, i, ref chkVal);
                 wkLsInt.Add(chkVal);
@@ -1210,7 +1210,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             MakeComboData(942, dr, recProp, false, true, -1, -1);
             wkLsInt = new List<int>();
 
-            for (int i = 0; i < 30; i++)
+            for (int i = 0; i < (int)Define.MaxValues.SpecialDay; i++)
             {
                 recProp.GetValue(942, i, ref chkVal);
                 wkLsInt.Add(chkVal);

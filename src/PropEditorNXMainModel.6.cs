@@ -543,16 +543,16 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             switch (RecType)
             {
                 case Define.NvRecType.NX400:
-                    wkRow.Value = 32;
+                    wkRow.Value = (int)Define.MaxValues.SubDispChecked_Nx4;
                     break;
                 case Define.NvRecType.NX300:
-                    wkRow.Value = 9;
+                    wkRow.Value = (int)Define.MaxValues.SubDispChecked_Nx3;
                     break;
                 case Define.NvRecType.NX200:
-                    wkRow.Value = 9;
+                    wkRow.Value = (int)Define.MaxValues.SubDispChecked_Nx2;
                     break;
                 case Define.NvRecType.NX100:
-                    wkRow.Value = 2;
+                    wkRow.Value = (int)Define.MaxValues.SubDispChecked_Nx1;
                     break;
             }
 
