@@ -26,13 +26,12 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // データはViewDataに格納
             // ダイアログ表示用はViewMessageに格納
             // 文字の取得に関してはコンバータで行う
-            bool defVal = true;
 
             // ＧＲＩＤ
             dr = pageDs.PageDataDT.NewPageDataDTRow();
             // Row 153 carries only a fixed true value and has no title.
             dr.ItemID = 153;
-            dr.Value = defVal;
+            dr.Value = true;
             pageDs.PageDataDT.Rows.Add(dr);
 
             // ラジオボダン設定
@@ -1156,7 +1155,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             PageDataDS pageDs = new PageDataDS();
             PageDataDS.PageDataDTRow dr;
             List<int> wkLsInt = null;
-            string hourTime = string.Empty;
             int chkVal = 0;
 
             // データはViewDataに格納

@@ -377,8 +377,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             PageDataDS ds = new PageDataDS();
             PageDataDS.PageDataDTRow nRow;
 
-            string strMessage = string.Empty;
-
             int ihValue = 0;
             int[] iDefaultPortNo = new int[Define.RecCamNum];
 
