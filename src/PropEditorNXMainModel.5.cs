@@ -687,7 +687,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             List<string> wkLsData = null;
             List<CameraData> wkCamData = null;
             Dictionary<int, bool> isMic = new Dictionary<int, bool>();
-            int[] chgPickets = new int[Define.RecCamNum];
+            int[] recRateAry = new int[Define.RecCamNum];
             int wkCam = 0;
             int chkVal = 0;
             string camName = string.Empty;
@@ -829,10 +829,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             for (int i = 0; i < Define.RecCamNum; i++)
             {
                 recProp.GetValue(934, i, ref chkVal);
-                chgPickets[i] = chkVal;
+                recRateAry[i] = chkVal;
             }
 
-            dr.Value = chgPickets;
+            dr.Value = recRateAry;
             pageDs.PageDataDT.Rows.Add(dr);
 
             return pageDs;

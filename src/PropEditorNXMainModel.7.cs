@@ -437,7 +437,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // Define.StaticrootNum in all, in route order.
             PageDataDS ds = new PageDataDS();
             PageDataDS.PageDataDTRow nRow;
-            List<int> hValue = new List<int>();
+            List<int> routeModes = new List<int>();
             List<string> strList = null;
 
             // スタティックルート設定
@@ -445,16 +445,16 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             nRow.ItemID = (int)Define.PageItem.PageNetworkStaticRoute.StaticRouteSetting;
             nRow.Title = GetWord(6060106/*@*/);
             // MakeComboData writes a single value into nRow.Value for route i; it is copied into
-            // hValue before the next call overwrites it, and the list replaces the value once all
+            // routeModes before the next call overwrites it, and the list replaces the value once all
             // routes are read.
             for (int i = 0; i < Define.StaticrootNum; i++)
             {
                 MakeComboData((int)Define.RecItem.StaticRouteMode, nRow, recProp, false, false, i);
-                hValue.Add((int)nRow.Value);
+                routeModes.Add((int)nRow.Value);
             }
             // The row value ends up as a List<int> with one combo value per static route, not the
             // single int MakeComboData leaves behind.
-            nRow.Value = hValue;
+            nRow.Value = routeModes;
             ds.PageDataDT.Rows.Add(nRow);
             // [有効]
             nRow = ds.PageDataDT.NewPageDataDTRow();
@@ -537,7 +537,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             PageDataDS.PageDataDTRow nRow;
 
             bool blvalue = false;
-            bool[] blValue;
+            bool[] blFlags;
             string strValue = string.Empty;
             bool[,] blAuthCam = new bool[4, Define.RecCamNum];
             List<string> myuserList = new List<string>();
@@ -674,91 +674,91 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // Each of these rows carries a bool array of four entries, one per index 0..3 of the
             // matching record item; a fresh array is created per row so the rows do not share
             // storage.
-            blValue = new bool[4];
+            blFlags = new bool[4];
             for (int col = 0; col < 4; col++)
             {
                 recProp.GetValue((int)Define.RecItem.InitialCamCtrlSerial, col, ref blvalue);
-                blValue[col] = blvalue;
+                blFlags[col] = blvalue;
             }
-            nRow.Value = blValue;
+            nRow.Value = blFlags;
             ds.PageDataDT.Rows.Add(nRow);
 
             // 動体検知後に映像をイベントアップロードする
             nRow = ds.PageDataDT.NewPageDataDTRow();
             nRow.ItemID = (int)Define.PageItem.PageUserBase.MotionDetectSend;
             nRow.Title = GetWord(6070024/*@*/);// "動体検知後に映像をイベントアップロードする";
-            blValue = new bool[4];
+            blFlags = new bool[4];
             for (int col = 0; col < 4; col++)
             {
                 recProp.GetValue((int)Define.RecItem.IEDNvUploadEnable, col, ref blvalue);
-                blValue[col] = blvalue;
+                blFlags[col] = blvalue;
             }
-            nRow.Value = blValue;
+            nRow.Value = blFlags;
             ds.PageDataDT.Rows.Add(nRow);
 
             // 不審動線検知後に映像をイベントアップロードする
             nRow = ds.PageDataDT.NewPageDataDTRow();
             nRow.ItemID = (int)Define.PageItem.PageUserBase.SuspiciousDetectSend;
             nRow.Title = GetWord(6070025/*@*/);// "不審動線検知後に映像をイベントアップロードする";
-            blValue = new bool[4];
+            blFlags = new bool[4];
             for (int col = 0; col < 4; col++)
             {
                 recProp.GetValue((int)Define.RecItem.IVDNvUploadEnable, col, ref blvalue);
-                blValue[col] = blvalue;
+                blFlags[col] = blvalue;
             }
-            nRow.Value = blValue;
+            nRow.Value = blFlags;
             ds.PageDataDT.Rows.Add(nRow);
 
             // 装置異常検知後に映像をイベントアップロードする
             nRow = ds.PageDataDT.NewPageDataDTRow();
             nRow.ItemID = (int)Define.PageItem.PageUserBase.MachineAbnormalitySend;
             nRow.Title = GetWord(6070026/*@*/);// "装置異常検知後に映像をイベントアップロードする";
-            blValue = new bool[4];
+            blFlags = new bool[4];
             for (int col = 0; col < 4; col++)
             {
                 recProp.GetValue((int)Define.RecItem.DFDNvUploadEnable, col, ref blvalue);
-                blValue[col] = blvalue;
+                blFlags[col] = blvalue;
             }
-            nRow.Value = blValue;
+            nRow.Value = blFlags;
             ds.PageDataDT.Rows.Add(nRow);
 
             // センサ異常検知後に映像をイベントアップロードする
             nRow = ds.PageDataDT.NewPageDataDTRow();
             nRow.ItemID = (int)Define.PageItem.PageUserBase.SensorAbnormalitySend;
             nRow.Title = GetWord(6070027/*@*/);// "センサ異常検知後に映像をイベントアップロードする";
-            blValue = new bool[4];
+            blFlags = new bool[4];
             for (int col = 0; col < 4; col++)
             {
                 recProp.GetValue((int)Define.RecItem.SFDNvUploadEnable, col, ref blvalue);
-                blValue[col] = blvalue;
+                blFlags[col] = blvalue;
             }
-            nRow.Value = blValue;
+            nRow.Value = blFlags;
             ds.PageDataDT.Rows.Add(nRow);
 
             // イベント発生前の映像を送付する
             nRow = ds.PageDataDT.NewPageDataDTRow();
             nRow.ItemID = (int)Define.PageItem.PageUserBase.EventBeforeSend;
             nRow.Title = GetWord(6070028/*@*/);// "イベント発生前の映像を送付する";
-            blValue = new bool[4];
+            blFlags = new bool[4];
             for (int col = 0; col < 4; col++)
             {
                 recProp.GetValue((int)Define.RecItem.VDNvBeforeUploadEnable, col, ref blvalue);
-                blValue[col] = blvalue;
+                blFlags[col] = blvalue;
             }
-            nRow.Value = blValue;
+            nRow.Value = blFlags;
             ds.PageDataDT.Rows.Add(nRow);
 
             // イベント発生後の映像を送付する
             nRow = ds.PageDataDT.NewPageDataDTRow();
             nRow.ItemID = (int)Define.PageItem.PageUserBase.EventAfterSend;
             nRow.Title = GetWord(6070029/*@*/);// "イベント発生後の映像を送付する";
-            blValue = new bool[4];
+            blFlags = new bool[4];
             for (int col = 0; col < 4; col++)
             {
                 recProp.GetValue((int)Define.RecItem.VDNvAfterUploadEnable, col, ref blvalue);
-                blValue[col] = blvalue;
+                blFlags[col] = blvalue;
             }
-            nRow.Value = blValue;
+            nRow.Value = blFlags;
             ds.PageDataDT.Rows.Add(nRow);
 
             // 操作中は送信のみ実施
@@ -805,7 +805,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             List<string> nvalue = new List<string>();
             List<string> uvalue = new List<string>();
             List<int> useLimitvalue = new List<int>();
-            List<int> campvalue = new List<int>();
+            List<int> useLimitTypeValue = new List<int>();
             List<int> maxvalue = new List<int>();
 
             int ihValue = 0;
@@ -875,11 +875,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // ファストログイン
             nRow = ds.PageDataDT.NewPageDataDTRow();
             nRow.ItemID = (int)Define.PageItem.PageUserEntry.FastLogin;
-            // ShowDlg is reused below as the read buffer for assistant IDs and names; a slot that
+            // wkStr is reused below as the read buffer for assistant IDs and names; a slot that
             // GetValue leaves untouched would inherit the previous string.
-            string ShowDlg = string.Empty;
-            recProp.GetValue((int)Define.RecItem.AdminUserID, 0, ref ShowDlg);
-            nRow.Value = ShowDlg;
+            string wkStr = string.Empty;
+            recProp.GetValue((int)Define.RecItem.AdminUserID, 0, ref wkStr);
+            nRow.Value = wkStr;
             ds.PageDataDT.Rows.Add(nRow);
 
             // ユーザーID
@@ -890,8 +890,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // built on the basic user page.
             for (int index = 0; index < 32; index++)
             {
-                recProp.GetValue((int)Define.RecItem.AssistantAdminUserID, index, ref ShowDlg);
-                uvalue.Add(ShowDlg);
+                recProp.GetValue((int)Define.RecItem.AssistantAdminUserID, index, ref wkStr);
+                uvalue.Add(wkStr);
             }
             // MakeTextProp runs after the ID loop but before the list is assigned, so the list set
             // on the next line is the final row value.
@@ -924,8 +924,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             nRow.Title = GetWord(6000255/*@*/);    // "パスワード(確認)";
             for (int index = 0; index < 32; index++)
             {
-                recProp.GetValue((int)Define.RecItem.AssistantAdminUserName, index, ref ShowDlg);
-                nvalue.Add(ShowDlg);
+                recProp.GetValue((int)Define.RecItem.AssistantAdminUserName, index, ref wkStr);
+                nvalue.Add(wkStr);
             }
             // Here the list is assigned before MakeTextProp, the reverse of the user ID row above;
             // reordering matters only if MakeTextProp touches nRow.Value.
@@ -954,9 +954,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             for (int index = 0; index < 32; index++)
             {
                 recProp.GetValue((int)Define.RecItem.UseLimitType, index, ref ihValue);
-                campvalue.Add(ihValue);
+                useLimitTypeValue.Add(ihValue);
             }
-            nRow.Value = campvalue;
+            nRow.Value = useLimitTypeValue;
             ds.PageDataDT.Rows.Add(nRow);
 
             // カメラ分割ユーザ登録ビュー表示
