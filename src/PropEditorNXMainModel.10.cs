@@ -17,9 +17,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// <param name="recProp">操作対象のRecProprtieオブジェクト</param>
         public void GroupingMultiCam(RecProperties recProp)
         {
-            int elValue = 0;
-            string sttmethoddValue = string.Empty;
-            string sttmethoddValue1 = string.Empty;
+            int camId = 0;
+            string mountingI = string.Empty;
+            string mountingJ = string.Empty;
             // The list is rebuilt from scratch on every call and ends with exactly RecCamNum
             // entries, one per channel in channel order.
             CamData.GroupList = new List<GroupingMultiCam>();
@@ -32,8 +32,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 };
 
                 //ベースカメラのIDを取得する。
-                recProp.GetValue(488, i, ref elValue);
-                CameraData tmpCamData = CamData.SearchCameraData(elValue);
+                recProp.GetValue(488, i, ref camId);
+                CameraData tmpCamData = CamData.SearchCameraData(camId);
 
                 if (tmpCamData == null)
                 {
@@ -54,16 +54,15 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
                 // A fresh ID is made first so a camera with no match among earlier channels starts
                 // its own group. The ID is dropped when the scan below finds a match.
-                Guid u = Guid.NewGuid();
-                tmpGroup.GroupId = u.ToString();
+                tmpGroup.GroupId = Guid.NewGuid().ToString();
 
                 // Only lower channels are scanned, so a camera can only join a group that starts
                 // at a lower channel.
                 for (int j = 0; j < i; j++)
                 {
                     //ベースカメラのIDを取得する。
-                    recProp.GetValue(488, j, ref elValue);
-                    CameraData tmpCamData1 = CamData.SearchCameraData(elValue);
+                    recProp.GetValue(488, j, ref camId);
+                    CameraData tmpCamData1 = CamData.SearchCameraData(camId);
 
                     // カメラ未設定の場合次へ
                     if(tmpCamData1 == null)
@@ -77,11 +76,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     }
 
                     //i番目とj番目の「設置方法」が一緒かどうか
-                    recProp.GetValue(489, i, ref sttmethoddValue);
-                    recProp.GetValue(489, j, ref sttmethoddValue1);
+                    recProp.GetValue(489, i, ref mountingI);
+                    recProp.GetValue(489, j, ref mountingJ);
                     // Mountings are compared with ordinal, case-sensitive string equality. Both
                     // the display model name and the mounting must match.
-                    if (sttmethoddValue == sttmethoddValue1)
+                    if (mountingI == mountingJ)
                     {
                         // Indexing GroupList by channel works because every pass of the outer loop
                         // adds exactly one entry, so entry j is channel j. The scan stops at the
@@ -142,7 +141,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             string value = string.Empty;
             List<string> rtnUserList = new List<string>();
 
-            for (int i = 0; i < 32; i++)
+            for (int i = 0; i < (int)Define.MaxValues.Users; i++)
             {
                 // 許可
                 recProp.GetValue(672, i, ref bValue);

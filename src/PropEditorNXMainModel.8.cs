@@ -70,7 +70,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
             // 使用不可ボタンリスト
             List<string> dispBtnStr = new List<string>();
-            TextProperty textProp = new TextProperty();
             bool bDispBtn = false;
 
             // recorder common setting
@@ -147,7 +146,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             row = listItem.PageDataDT.NewPageDataDTRow();
             row.ItemID = 457;
             // recorder information
-            for (int ch = 0; ch < 32; ch++)
+            for (int ch = 0; ch < (int)MaxValues.Users; ch++)
             {
                 recProp.GetValue(672, ch, ref bDispBtn);
                 recProp.GetValue(670, ch, ref userName);
@@ -189,7 +188,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             string userName = string.Empty;
 
             // 使用不可ボタンリスト
-            List<string> hostNum = new List<string>();
+            List<string> hostUserNames = new List<string>();
             List<int> comboRecVal = new List<int>();
             List<int> comboPlayVal = new List<int>();
             List<bool> boolChk = new List<bool>();
@@ -231,7 +230,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             row.ItemID = 460;
             // Exactly 32 entries, one per slot, in slot order. The view indexes this list by slot,
             // so its length must match the name and combo lists built below.
-            for (int ch = 0; ch < 32; ch++)
+            for (int ch = 0; ch < (int)MaxValues.HostIp; ch++)
             {
                 recProp.GetValue(678, ch, ref bDispBtn);
                 boolChk.Add(bDispBtn);
@@ -243,21 +242,21 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // 上位ユーザー名
             row.Title = GetWord(6070067);
             row.ItemID = 466;
-            for (int ch = 0; ch < 32; ch++)
+            for (int ch = 0; ch < (int)MaxValues.HostIp; ch++)
             {
                 recProp.GetValue(677, ch, ref userName);
 
                 // ユーザー名
-                hostNum.Add(userName);
+                hostUserNames.Add(userName);
             }
-            row.Value = hostNum;
+            row.Value = hostUserNames;
             MakeTextProp(677, row, recProp);
             listItem.PageDataDT.Rows.Add(row);
 
             row = listItem.PageDataDT.NewPageDataDTRow();
             row.ItemID = 467;
             row.Title = GetWord(6070034);
-            for (int ch = 0; ch < 32; ch++)
+            for (int ch = 0; ch < (int)MaxValues.HostIp; ch++)
             {
                 recProp.GetValue(679, ch, ref comboVal);
                 comboRecVal.Add(comboVal);
@@ -268,7 +267,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             row = listItem.PageDataDT.NewPageDataDTRow();
             row.ItemID = 468;
             row.Title = GetWord(6070035);
-            for (int ch = 0; ch < 32; ch++)
+            for (int ch = 0; ch < (int)MaxValues.HostIp; ch++)
             {
                 recProp.GetValue(974, ch, ref comboVal);
                 comboPlayVal.Add(comboVal);
@@ -608,16 +607,16 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             PageDataDS.PageDataDTRow row;
             List<CameraData> camDatas = null;
             List<string> strList = null;
-            List<bool> isMax = null;
+            List<bool> cryptoEnable = null;
             Dictionary<int, bool> isMicDic = new Dictionary<int, bool>();//true音声カメラ falseカメラ
             string camName = string.Empty;
             List<int> intList = null;
             int value = 0;
 
             camDatas = new List<CameraData>();
-            isMax = new List<bool>();
+            cryptoEnable = new List<bool>();
 
-            // Exactly one entry per channel is added to camDatas and isMax in both branches, so
+            // Exactly one entry per channel is added to camDatas and cryptoEnable in both branches, so
             // later loops can index them by channel up to RecCamNum. isMicDic is keyed by channel
             // and only filled here.
             for (int i = 0; i < RecCamNum; i++)
@@ -636,12 +635,12 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     bool isCrypto = false;
                     // Bit 0x1 of Security marks the camera as capable on this page. The encryption
                     // page tests a different bit.
-                    if ((camData.Security & 1) == 1)
+                    if ((camData.Security & (int)Define.Security.NWA_KIND_SSL_SYM) == (int)Define.Security.NWA_KIND_SSL_SYM)
                     {
                         isCrypto = true;
                     }
 
-                    isMax.Add(isCrypto);
+                    cryptoEnable.Add(isCrypto);
                 }
                 else
                 {
@@ -658,7 +657,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     //カメラデータから音声のみカメラ、タイプを検索する
                     isMicDic.Add(i, false);
 
-                    isMax.Add(false);
+                    cryptoEnable.Add(false);
                 }
 
             }
@@ -731,7 +730,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             row = data.PageDataDT.NewPageDataDTRow();
             row.ItemID = 491;
             // One bool per channel, in channel order, matching the per-channel lists above.
-            row.Value = isMax;  // row.Value はbool型
+            row.Value = cryptoEnable;  // row.Value はbool型
             data.PageDataDT.Rows.Add(row);
             return data;
         }
@@ -748,7 +747,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             PageDataDS.PageDataDTRow row;
             List<CameraData> camDatas = null;
             List<string> strList = null;
-            List<bool> isMax = null;
+            List<bool> cryptoEnable = null;
             Dictionary<int, bool> isMicDic = new Dictionary<int, bool>();//true音声カメラ falseカメラ
             string camName = string.Empty;
             List<int> intList = null;
@@ -756,7 +755,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             List<bool> isNvx2 = new List<bool>();
 
             camDatas = new List<CameraData>();
-            isMax = new List<bool>();
+            cryptoEnable = new List<bool>();
 
             for (int i = 0; i < RecCamNum; i++)
             {
@@ -774,15 +773,15 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     bool isCrypto = false;
                     // Bit 0x4 marks encryption capability. Bit 0x10, checked below, marks the NVx2
                     // variant. A camera can have either bit or both.
-                    if ((camData.Security & 4) == 4)
+                    if ((camData.Security & (int)Define.Security.NWA_KIND_DATA_ENC) == (int)Define.Security.NWA_KIND_DATA_ENC)
                     {
                         isCrypto = true;
                     }
 
-                    isMax.Add(isCrypto);
+                    cryptoEnable.Add(isCrypto);
 
 
-                    if ((camData.Security & 16) == 16)
+                    if ((camData.Security & (int)Define.Security.NWA_KIND_DATA_ENC_AAC) == (int)Define.Security.NWA_KIND_DATA_ENC_AAC)
                     {
                         isNvx2.Add(true);
                     }
@@ -804,7 +803,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     //カメラデータから音声のみカメラ、タイプを検索する
                     isMicDic.Add(i, false);
 
-                    isMax.Add(false);
+                    cryptoEnable.Add(false);
                     isNvx2.Add(false);
 
                 }
@@ -899,7 +898,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             //暗号化の可否
             row = data.PageDataDT.NewPageDataDTRow();
             row.ItemID = 500;
-            row.Value = isMax; // row.Value はbool型
+            row.Value = cryptoEnable; // row.Value はbool型
             data.PageDataDT.Rows.Add(row);
 
             strList = new List<string>();
@@ -910,8 +909,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // entry per channel.
             for (int ch = 0; ch < Define.RecCamNum; ch++)
             {
-                bool flg = isNvx2[ch];
-                if (flg == true)
+                if (isNvx2[ch] == true)
                 {
                     recProp.GetValue(525, ch, ref value);
                     if (value == 3)//NVx2
