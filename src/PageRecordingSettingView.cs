@@ -806,7 +806,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         private void btn_Save_Click(object sender, EventArgs e)
         {
             var args = new PropEditorNXEventArgs();
-            args.EventID = 23;
+            args.EventID = (int)PropEditorNXEvent.EventType.EventPageSaveClicked;
             OnPageBaseViewEvent(args);
         }
 
@@ -818,7 +818,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         private void btn_Cancel_Click(object sender, EventArgs e)
         {
             var args = new PropEditorNXEventArgs();
-            args.EventID = 24;
+            args.EventID = (int)PropEditorNXEvent.EventType.EventPageCancelClicked;
             OnPageBaseViewEvent(args);
         }
 
@@ -831,7 +831,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 return;
             // Key 0 holds the apply-to-all combos. The sender is matched against them to find
             // which column to spread.
-            ViewItemData viewItem = m_dicViewItem[0];
+            ViewItemData viewItem = m_dicViewItem[(int)ViewItemIndex.All];
             ComboBoxExt comboBoxExt = sender as ComboBoxExt;
             if (comboBoxExt == null)
                 return;
@@ -1017,7 +1017,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 return;
 
             //有効なコントロールでなければReturnする
-            if (!((Control) comboBoxExt).Enabled)
+            if (!comboBoxExt.Enabled)
                 return;
 
             for (int i = 1; i <= Define.RecCamNum; i++)
