@@ -223,8 +223,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// <returns>正常：true、異常：false</returns>
         public bool GetScheScheduleData(ref ScheduleDataClass scheData)
         {
-            bool retResult = true;
-
             // 録画曜日
             scheData.RecordingDay[1] = GetRecDayOfWeek(rb_T1_Mon, rb_T2_Mon, rb_OFF_Mon);
             // RecordingDay is indexed from 1 (Monday) to 7 (Sunday). Index 0 is neither read nor
@@ -242,7 +240,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             scheData.PreRecordingTime = cmb_PreRecTime.GetInternalVal();
 
             // スケジュール情報
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < Define.TimeRangeMax; i++)
             {
                 // Indices 0 to 5 are the timetable 1 slots and 6 to 11 the timetable 2 slots,
                 // matching the split used by the overlap checks below. m_dicViewItem must hold
@@ -298,7 +296,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 return false;
             }
 
-            return retResult;
+            return true;
         }
 
         /// <summary>
@@ -362,8 +360,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// <returns>重複有：false、 重複無：true</returns>
         private bool CheckOverlap(List<TimeRangeData> timeRangeList)
         {
-            bool retResult = true;
-
             for (int i = 0; i < timeRangeList.Count; i++)
             {
                 // 1つ1つの時間帯をカウンタ変数化する
@@ -403,7 +399,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 }
             }
 
-            return retResult;
+            return true;
         }
 
         /// <summary>
@@ -426,7 +422,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // プリ録画時間
             cmb_PreRecTime.SetInternalVal(scheData.PreRecordingTime);
 
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < Define.TimeRangeMax; i++)
             {
                 m_dicViewItem[i].TimeRange.SetTimeRange(scheData.ScheduleRecordRange[i]);
                 m_dicViewItem[i].ScheduleEnable.SetInternalVal(scheData.ScheduleEnable[i]);
