@@ -112,7 +112,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         // spacing: 31 + 46 + 4 = 81. lbl_OtherSetup_Title moves from 322 to 241,
                         // the substream panel's old position. If the emergency block is also
                         // hidden, the shifts add up: 322 - 81 - 66 = 175.
-                        var height = pnl_SubStreamRec.Size.Height + lbl_Remark2.Size.Height + (3 + 1);
+                        var height = pnl_SubStreamRec.Size.Height + lbl_Remark2.Size.Height + 4;
                         lbl_OtherSetup_Title.Location = new System.Drawing.Point(lbl_OtherSetup_Title.Location.X, lbl_OtherSetup_Title.Location.Y - height);
                         pnl_FixPreRate.Location = new System.Drawing.Point(pnl_FixPreRate.Location.X, pnl_FixPreRate.Location.Y - height);
                         pnl_FixBitRate.Location = new System.Drawing.Point(pnl_FixBitRate.Location.X, pnl_FixBitRate.Location.Y - height);
