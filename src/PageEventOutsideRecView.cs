@@ -157,7 +157,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             };
             // The bulk selector is stored under key RecCamNum + 1, outside the camera range 0 to
             // RecCamNum - 1, so loops over cameras never touch it. Key RecCamNum is left unused.
-            m_dicViewItem.Add((int)Define.RecCamNum + 1, viewItemData);
+            m_dicViewItem.Add(Define.RecCamNum + 1, viewItemData);
 
         }
 
@@ -189,7 +189,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             List<string> cls_Model = new List<string>();
             List<string> cls_Comp = new List<string>();
             List<string> cls_SckRec = new List<string>();
-            int[] parsNVOutsideRecSck = new int[(int)Define.RecCamNum];
+            int[] parsNVOutsideRecSck = new int[Define.RecCamNum];
             const int parsAllChangeSckIndex = -1;
 
             // Labels and lists are taken from rows by ItemID. Row order does not matter, but the
@@ -280,7 +280,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // This always reports a change, so callers treat the page as modified.
             bool hasChanged = true;
 
-            int[] parsNVOutsideRecSck = new int[(int)Define.RecCamNum];
+            int[] parsNVOutsideRecSck = new int[Define.RecCamNum];
 
             foreach (PageDataDS.PageDataDTRow pageDataDTRow in PageDataDS.PageDataDT.Rows)
             {
@@ -291,7 +291,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
                         // Values are rebuilt from the selectors in channel order, matching the
                         // order SetPageData reads them in.
-                        parsNVOutsideRecSck = new int[(int)Define.RecCamNum];
+                        parsNVOutsideRecSck = new int[Define.RecCamNum];
                         int pcntNVOutsideRecSck = 0;
 
                         for (int j = 0; j < Define.RecCamNum; j++)
@@ -318,7 +318,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         private void cmb_OutsideRecSckAll_SelectedIndexChanged(object sender, EventArgs e)
         {
             int parsAllChangeSckIndexBk = -1;
-            ViewItemData viewItemData = m_dicViewItem[(int)Define.RecCamNum + 1];
+            ViewItemData viewItemData = m_dicViewItem[Define.RecCamNum + 1];
             ComboBoxExt cmb_OutsideRecSckAll = sender as ComboBoxExt;
 
             if (cmb_OutsideRecSckAll == null)
