@@ -318,36 +318,35 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         private void cmb_OutsideRecSckAll_SelectedIndexChanged(object sender, EventArgs e)
         {
             int parsAllChangeSckIndexBk = -1;
-            ViewItemData viewItemData = m_dicViewItem[Define.RecCamNum + 1];
-            ComboBoxExt cmb_OutsideRecSckAll = sender as ComboBoxExt;
+            ComboBoxExt combo = sender as ComboBoxExt;
 
-            if (cmb_OutsideRecSckAll == null)
+            if (combo == null)
             {
                 return;
             }
 
             // Nothing is applied while the selector holds -1. If the reset below re-enters this
             // handler, this check ends that call.
-            if (parsAllChangeSckIndexBk == cmb_OutsideRecSckAll.GetInternalVal())
+            if (parsAllChangeSckIndexBk == combo.GetInternalVal())
             {
                 return;
             }
 
             // 外部録画スケジュール一括設定
-            int Tmp = cmb_OutsideRecSckAll.GetInternalVal();
-            cmb_OutsideRecSckAll.SetInternalVal(parsAllChangeSckIndexBk);
+            int selectedValue = combo.GetInternalVal();
+            combo.SetInternalVal(parsAllChangeSckIndexBk);
             for (int k = 0; k < Define.RecCamNum; k++)
             {
-                cmb_OutsideRecSckAll = m_dicViewItem[k].OutsideRecSck;
+                combo = m_dicViewItem[k].OutsideRecSck;
                 // Disabled selectors belong to cameras without a model and are left unchanged.
-                if (cmb_OutsideRecSckAll.Enabled == true)
+                if (combo.Enabled == true)
                 {
-                    int iTmpIndex = cmb_OutsideRecSckAll.GetInternalVal();
+                    int previousValue = combo.GetInternalVal();
                     // If a camera's selector rejects the value, its earlier value is put back, so
                     // one camera cannot block the others.
-                    if (cmb_OutsideRecSckAll.SetInternalVal(Tmp) == false)
+                    if (combo.SetInternalVal(selectedValue) == false)
                     {
-                        cmb_OutsideRecSckAll.SetInternalVal(iTmpIndex);
+                        combo.SetInternalVal(previousValue);
                     }
                 }
             }
