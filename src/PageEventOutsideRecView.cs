@@ -292,7 +292,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         // Values are rebuilt from the selectors in channel order, matching the
                         // order SetPageData reads them in.
                         parsNVOutsideRecSck = new int[Define.RecCamNum];
-                        int pcntNVOutsideRecSck = 0;
 
                         for (int j = 0; j < Define.RecCamNum; j++)
                         {
@@ -300,8 +299,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                             ComboBoxExt cmb_OutSideRec = viewItemData.OutsideRecSck;
                             // Disabled selectors are read too, so cameras without a model send
                             // back whatever value they were loaded with.
-                            parsNVOutsideRecSck[pcntNVOutsideRecSck] = cmb_OutSideRec.GetInternalVal();
-                            ++pcntNVOutsideRecSck;
+                            parsNVOutsideRecSck[j] = cmb_OutSideRec.GetInternalVal();
                         }
 
                         pageDataDTRow.Value = parsNVOutsideRecSck;
