@@ -94,58 +94,58 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // size or position moves every row.
             for (; i < Define.RecCamNum; i++)
             {
-                Label el_Cn = new Label();
+                Label chLabel = new Label();
                 // Channel numbers shown to the user are one-based, while the loop index is
                 // zero-based.
-                el_Cn.Text = string.Format("{0}", (i + 1));
-                el_Cn.BackColor = lbl_Ch.BackColor;
-                el_Cn.ForeColor = lbl_Ch.ForeColor;
-                el_Cn.TextAlign = lbl_Ch.TextAlign;
-                el_Cn.Size = lbl_Ch.Size;
-                el_Cn.Location = new Point(lbl_Ch.Location.X, lbl_Ch.Location.Y + (lbl_Ch.Size.Height + 1) * i);
-                this.Controls.Add(el_Cn);
+                chLabel.Text = string.Format("{0}", (i + 1));
+                chLabel.BackColor = lbl_Ch.BackColor;
+                chLabel.ForeColor = lbl_Ch.ForeColor;
+                chLabel.TextAlign = lbl_Ch.TextAlign;
+                chLabel.Size = lbl_Ch.Size;
+                chLabel.Location = new Point(lbl_Ch.Location.X, lbl_Ch.Location.Y + (lbl_Ch.Size.Height + 1) * i);
+                this.Controls.Add(chLabel);
 
-                Label el_Md = new Label();
-                el_Md.BackColor = lbl_Model.BackColor;
-                el_Md.ForeColor = lbl_Model.ForeColor;
-                el_Md.TextAlign = lbl_Model.TextAlign;
-                el_Md.Size = lbl_Model.Size;
-                el_Md.Location = new Point(lbl_Model.Location.X, lbl_Model.Location.Y + (lbl_Model.Size.Height + 1) * i);
-                this.Controls.Add(el_Md);
+                Label modelLabel = new Label();
+                modelLabel.BackColor = lbl_Model.BackColor;
+                modelLabel.ForeColor = lbl_Model.ForeColor;
+                modelLabel.TextAlign = lbl_Model.TextAlign;
+                modelLabel.Size = lbl_Model.Size;
+                modelLabel.Location = new Point(lbl_Model.Location.X, lbl_Model.Location.Y + (lbl_Model.Size.Height + 1) * i);
+                this.Controls.Add(modelLabel);
 
-                Label el_Cm = new Label();
-                el_Cm.BackColor = lbl_Comp.BackColor;
-                el_Cm.ForeColor = lbl_Comp.ForeColor;
-                el_Cm.TextAlign = lbl_Comp.TextAlign;
-                el_Cm.Size = lbl_Comp.Size;
-                el_Cm.Location = new Point(lbl_Comp.Location.X, lbl_Comp.Location.Y + (lbl_Comp.Size.Height + 1) * i);
-                this.Controls.Add(el_Cm);
+                Label compLabel = new Label();
+                compLabel.BackColor = lbl_Comp.BackColor;
+                compLabel.ForeColor = lbl_Comp.ForeColor;
+                compLabel.TextAlign = lbl_Comp.TextAlign;
+                compLabel.Size = lbl_Comp.Size;
+                compLabel.Location = new Point(lbl_Comp.Location.X, lbl_Comp.Location.Y + (lbl_Comp.Size.Height + 1) * i);
+                this.Controls.Add(compLabel);
 
-                Label cl_Sr = new Label();
-                cl_Sr.BackColor = lbl_ScheRec.BackColor;
-                cl_Sr.ForeColor = lbl_ScheRec.ForeColor;
-                cl_Sr.TextAlign = lbl_ScheRec.TextAlign;
-                cl_Sr.Size = lbl_ScheRec.Size;
-                cl_Sr.Location = new Point(lbl_ScheRec.Location.X, lbl_ScheRec.Location.Y + (lbl_ScheRec.Size.Height + 1) * i);
-                this.Controls.Add(cl_Sr);
+                Label scheRecLabel = new Label();
+                scheRecLabel.BackColor = lbl_ScheRec.BackColor;
+                scheRecLabel.ForeColor = lbl_ScheRec.ForeColor;
+                scheRecLabel.TextAlign = lbl_ScheRec.TextAlign;
+                scheRecLabel.Size = lbl_ScheRec.Size;
+                scheRecLabel.Location = new Point(lbl_ScheRec.Location.X, lbl_ScheRec.Location.Y + (lbl_ScheRec.Size.Height + 1) * i);
+                this.Controls.Add(scheRecLabel);
 
-                ComboBoxExt cb_OrSr = new ComboBoxExt();
-                cb_OrSr.BackColor = cmb_OutsideRecSck.BackColor;
-                cb_OrSr.ForeColor = cmb_OutsideRecSck.ForeColor;
-                cb_OrSr.DropDownStyle = cmb_OutsideRecSck.DropDownStyle;
-                cb_OrSr.Size = cmb_OutsideRecSck.Size;
+                ComboBoxExt outsideRecSckCombo = new ComboBoxExt();
+                outsideRecSckCombo.BackColor = cmb_OutsideRecSck.BackColor;
+                outsideRecSckCombo.ForeColor = cmb_OutsideRecSck.ForeColor;
+                outsideRecSckCombo.DropDownStyle = cmb_OutsideRecSck.DropDownStyle;
+                outsideRecSckCombo.Size = cmb_OutsideRecSck.Size;
                 // The combo keeps the template's offset because it sits inside its own cloned
                 // panel, not directly on the page.
-                cb_OrSr.Location = new Point(cmb_OutsideRecSck.Location.X,cmb_OutsideRecSck.Location.Y);
-                this.Controls.Add(copy(pnl_OutsideRecSck, cb_OrSr));
+                outsideRecSckCombo.Location = new Point(cmb_OutsideRecSck.Location.X,cmb_OutsideRecSck.Location.Y);
+                this.Controls.Add(copy(pnl_OutsideRecSck, outsideRecSckCombo));
 
                 viewItemData = new ViewItemData
                 {
-                    Channel = el_Cn,
-                    Model = el_Md,
-                    Comp = el_Cm,
-                    SckRec = cl_Sr,
-                    OutsideRecSck = cb_OrSr,
+                    Channel = chLabel,
+                    Model = modelLabel,
+                    Comp = compLabel,
+                    SckRec = scheRecLabel,
+                    OutsideRecSck = outsideRecSckCombo,
                 };
                 m_dicViewItem.Add(i, viewItemData);
             }
