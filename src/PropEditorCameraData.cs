@@ -156,9 +156,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// <summary>
         /// Takes the model name (t_models.model_name), like IsDispModelName_X8570.
         /// </summary>
-        public bool IsMultiSenserCam_DispModelName(string modelNameDisp)
+        public bool IsMultiSenserCam_DispModelName(string modelName)
         {
-            return modelNameDisp != null && modelNameDisp.StartsWith(MultiSensorPrefix, StringComparison.Ordinal);
+            return modelName != null && modelName.StartsWith(MultiSensorPrefix, StringComparison.Ordinal);
         }
 
         public bool IsDispModelName_X8570(string modelName)

@@ -114,11 +114,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         }
 
         /// <summary>
-        /// True when mode is in the list. Otherwise false, and bxibAct gets the largest listed
+        /// True when mode is in the list. Otherwise false, and fallback gets the largest listed
         /// resolution that is not larger than mode, or the smallest listed one when all are larger,
         /// or VGA when the list holds no known code.
         /// </summary>
-        public static bool IsSupportedResolution(int mode, string resolutions, ref int bxibAct)
+        public static bool IsSupportedResolution(int mode, string resolutions, ref int fallback)
         {
             List<int> codes = ParseResolutions(resolutions);
             if (codes.Contains(mode))
@@ -154,15 +154,15 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
             if (lower != 0)
             {
-                bxibAct = lower;
+                fallback = lower;
             }
             else if (smallest != 0)
             {
-                bxibAct = smallest;
+                fallback = smallest;
             }
             else
             {
-                bxibAct = RESOLUTION_VGA;
+                fallback = RESOLUTION_VGA;
             }
             return false;
         }
