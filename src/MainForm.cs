@@ -329,10 +329,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         view.ChangeIndividualRateItem(e.ResultInt, individualRow);
                     }
                     break;
-                case 23:
+                case (int)PropEditorNXEvent.EventType.EventPageSaveClicked:
                     _model.SetRecPropertiesRecordingSetting(ref _recProp, view.GetInputCameraData());
                     break;
-                case 24:
+                case (int)PropEditorNXEvent.EventType.EventPageCancelClicked:
                     view.PageDataDS = BuildPageData(_pageEntry);
                     break;
             }
