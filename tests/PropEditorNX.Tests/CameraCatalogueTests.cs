@@ -14,7 +14,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
             db.ExecFromFile(Path.Combine(Editor.DataPath, Define.DBCreate));
             db.ExecFromFile(Path.Combine(Editor.DataPath, Define.DBInsert));
             var table = new DataTable();
-            ((SQLiteAccess)db).SelectDB(table, query);
+            db.SelectDB(table, query);
             return table;
         }
 

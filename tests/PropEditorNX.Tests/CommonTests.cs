@@ -62,9 +62,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
 
             Assert.Equal(9f, Convert.ToSingle(wording.GetWord((int)Define.WordIds.FontSize)));
             Assert.Equal("DejaVu Sans", wording.GetWord((int)Define.WordIds.FontName));
-            foreach (int id in new[] { 6040261, 6040262, 6040301 })
+            foreach (Define.WordIds id in new[] { Define.WordIds.AlarmAdvCommReMark2, Define.WordIds.AlarmAdvCommReMark3, Define.WordIds.AlarmAdvCommReMark4 })
             {
-                string text = wording.GetWord(id);
+                string text = wording.GetWord((int)id);
                 Assert.DoesNotContain("{", text);
                 Assert.DoesNotContain("}", text);
             }

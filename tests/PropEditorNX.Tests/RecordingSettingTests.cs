@@ -27,7 +27,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         private static void Register(RecProperties doc, int ch, int modelId, string modelName, int resolution, int rate)
         {
             int i = ch - 1;
-            doc.SetValue(488, i, modelId);
+            doc.SetValue((int)RCProp.CAM_ID, i, modelId);
             doc.SetValue(487, i, modelName);
             doc.SetValue(523, i, resolution);
             doc.SetValue(1015, i, rate);
@@ -50,7 +50,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
                 doc.SetValue(935, M8500First + sensor - 1, 1);
             }
             Register(doc, Mic, 1401, "MIC-D10", 11, 500);
-            doc.SetValue(928, Mic - 1, C300);
+            doc.SetValue((int)RCProp.OUTPUT_SR_SL_NO, Mic - 1, C300);
             Register(doc, Unknown, 999999, "CAM-X", 11, 1000);
             doc.Save(path);
             return path;
@@ -129,7 +129,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
         {
             string path = FileWithCameras();
             var doc = Editor.Reopen(path);
-            doc.SetValue(928, Unknown - 1, Empty);
+            doc.SetValue((int)RCProp.OUTPUT_SR_SL_NO, Unknown - 1, Empty);
             doc.Save(path);
             using (var form = Editor.Open(path))
             {
@@ -208,7 +208,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
             Assert.Equal(5, Stored(doc, 528, C300));
             Assert.Equal(3000, Stored(doc, 926, C300));
             Assert.Equal(2500, Stored(doc, 927, C300));
-            Assert.Equal(0, Stored(doc, 928, Mic));
+            Assert.Equal(0, Stored(doc, (int)RCProp.OUTPUT_SR_SL_NO, Mic));
             Assert.Equal(11, Stored(doc, 523, Mic));
             Assert.Equal(4, Stored(doc, 523, M8500First));
         }
@@ -230,7 +230,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX.Tests
                 Assert.Equal(C300, Combo(page, "pnl_Audio", Mic).GetInternalVal());
                 Assert.Equal(2, Stored(form.RecProp, 524, C300));
                 Assert.Equal(1, Stored(form.RecProp, 528, C300));
-                Assert.Equal(C300, Stored(form.RecProp, 928, Mic));
+                Assert.Equal(C300, Stored(form.RecProp, (int)RCProp.OUTPUT_SR_SL_NO, Mic));
             }
         }
 
