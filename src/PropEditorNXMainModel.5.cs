@@ -717,7 +717,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 {
                     if(0 != wkCam)
                     {
-                        wkCamData.Add(CameraData.GetUnknownData(GetWord(4000884)));
+                        wkCamData.Add(CameraData.GetUnknownData(GetWord((int)Define.WordIds.CamUnknown)));
                     }
                     else
                     {
@@ -916,7 +916,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 {
                     if (0 != wkCam)
                     {
-                        wkCamData.Add(CameraData.GetUnknownData(GetWord(4000884)));
+                        wkCamData.Add(CameraData.GetUnknownData(GetWord((int)Define.WordIds.CamUnknown)));
                     }
                     else
                     {
@@ -1059,7 +1059,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 {
                     if (0 != wkCam)
                     {
-                        wkCamData.Add(CameraData.GetUnknownData(GetWord(4000884)));
+                        wkCamData.Add(CameraData.GetUnknownData(GetWord((int)Define.WordIds.CamUnknown)));
                     }
                     else
                     {

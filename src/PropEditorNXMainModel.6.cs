@@ -668,7 +668,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 }
                 else if (wkInt != 0)
                 {
-                    listStr.Add(GetWord(4000884));
+                    listStr.Add(GetWord((int)Define.WordIds.CamUnknown));
                 }
                 else
                 {

@@ -648,7 +648,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                     // gets an empty CameraData, so its model name stays blank.
                     if (value != 0)
                     {
-                        camDatas.Add(CameraData.GetUnknownData(GetWord(4000884)/*不明*/));
+                        camDatas.Add(CameraData.GetUnknownData(GetWord((int)Define.WordIds.CamUnknown)/*不明*/));
                     }
                     else
                     {
@@ -794,7 +794,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                 {
                     if (value != 0)
                     {
-                        camDatas.Add(CameraData.GetUnknownData(GetWord(4000884)/*不明*/));
+                        camDatas.Add(CameraData.GetUnknownData(GetWord((int)Define.WordIds.CamUnknown)/*不明*/));
                     }
                     else
                     {

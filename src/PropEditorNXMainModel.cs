@@ -446,7 +446,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             CameraData camData = null;
             int normalModelId = 0;
             int faceModelId = 0;
-            int bxib_act = 0;
+            int fallback = 0;
 
             recProp.GetValue(488, ch, ref normalModelId);
             if (normalModelId == 0) return false;
@@ -456,7 +456,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             camData = CamData.SearchCameraData(faceModelId);
             if (camData == null) return false;
             if (camData.Bestshot == 0) return false;
-            if (RecordingSettingDataClass.IsSupportedResolution(2, camData.Resolution_5, ref bxib_act) == false) return false;
+            if (RecordingSettingDataClass.IsSupportedResolution(2, camData.Resolution_5, ref fallback) == false) return false;
             return true;
         }
 
