@@ -1219,7 +1219,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         }
 
         /// <summary>
-        /// Item IDs of the pages built in PropEditorNXMainModel.7.cs, in ITEM_ID order
+        /// Item IDs of the pages built in PropEditorNXMainModel.NetworkUserPages.cs, in ITEM_ID order
         /// </summary>
         public static class PageItem
         {
