@@ -30,7 +30,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
             List<CameraData> camInfo = null;
             List<string> modelNameDisp = null;
-            List<bool> micFrag = null;
+            List<bool> enableFlags = null;
             Dictionary<int, bool> microphoneFlag = new Dictionary<int, bool>();
             // Dictionary(Of カメラインデックス, マイクフラグ)
 
@@ -39,7 +39,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             int camModelID = 0;
 
             camInfo = new List<CameraData>();
-            micFrag = new List<bool>();
+            enableFlags = new List<bool>();
             for (int i = 0; i < Define.RecCamNum; i++)
             {
                 // A model ID found in the camera list uses its master record, a nonzero unknown ID
@@ -86,12 +86,12 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                             enable = false;
                         }
                     }
-                    micFrag.Add(enable);
+                    enableFlags.Add(enable);
                 }
                 else
                 {
-                    // When the model ID is not in the camera list, micFrag is always false, which
-                    // keeps micFrag aligned with camInfo index by index.
+                    // When the model ID is not in the camera list, enableFlags is always false, which
+                    // keeps enableFlags aligned with camInfo index by index.
                     if (camModelID != 0)
                     {
                         // 録画カメラリストに無い場合で、カメラIDが0でない場合は不明カメラデータ
@@ -103,7 +103,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                         camInfo.Add(new CameraData());
                     }
                     microphoneFlag.Add(i, false);
-                    micFrag.Add(false);
+                    enableFlags.Add(false);
                 }
             }
 
@@ -164,9 +164,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
             row = pDS.PageDataDT.NewPageDataDTRow();
             row.ItemID = 77;
-            // micFrag holds one bool per recording camera, in camera index order, and has no
+            // enableFlags holds one bool per recording camera, in camera index order, and has no
             // title.
-            row.Value = micFrag;
+            row.Value = enableFlags;
             pDS.PageDataDT.Rows.Add(row);
             return pDS;
         }
