@@ -937,7 +937,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
                             comboBoxExt.SetInternalVal(backValue);//変わらなかったときはしかたなく置く
                         }
                     }
-                    catch(Exception  ex)
+                    catch(Exception)
                     {
                         
                         comboBoxExt.SetInternalVal(backValue);//変わらなかったときはしかたなく置く
